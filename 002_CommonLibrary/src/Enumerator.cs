@@ -1,0 +1,9 @@
+namespace CommonLibrary
+{
+    internal class Enumerator
+    {
+        public Enumerator()
+        {
+        }
+    }
+}

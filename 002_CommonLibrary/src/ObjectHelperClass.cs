@@ -1,0 +1,99 @@
+using System;
+using System.IO;
+using System.Xml;
+using System.Data.SqlClient;
+using System.Data.Sql;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Text;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Ink;
+using System.Xml.XPath;
+using System.Windows.Resources;
+
+namespace CommonLibrary
+{
+    public static class ObjectHelperClass
+    {
+        public static XmlWriterSettings GetXMLSetting()
+        {
+            XmlWriterSettings mySettings = new XmlWriterSettings();
+            mySettings.Indent = true;
+            mySettings.OmitXmlDeclaration = true;
+            mySettings.ConformanceLevel = ConformanceLevel.Auto;
+            return mySettings;
+        }
+        public static String BuildDeleteXML(List<Guid> deleteRecords)
+        {
+            StringBuilder sb = new StringBuilder();
+
+            // The writer omits the XML declaration, so the result is a bare fragment that can be
+            // embedded in other XML or passed on as a string.
+            XmlWriter oWriter = XmlWriter.Create(sb, GetXMLSetting());
+            oWriter.WriteStartElement("DeleteRecords");
+
+            foreach (Guid str in deleteRecords)
+            {
+                oWriter.WriteStartElement("ID");
+                oWriter.WriteString(str.ToString());
+                oWriter.WriteEndElement();
+            }
+
+            oWriter.WriteEndElement();
+            oWriter.Flush();
+            oWriter.Close();
+
+            return sb.ToString();
+
+        }
+
+
+        /// <summary>
+        /// Month and day are not zero-padded, so March 5 2024 becomes "3/5/2024"; readers must
+        /// parse with en-US rules, not a fixed "MM/dd/yyyy" pattern.
+        /// </summary>
+        public static String ConvertToUSAShortDateTime(System.DateTime dt)
+        {
+            //convert to mm/dd/yyyy
+            return dt.Month + "/" + dt.Day + "/" + dt.Year;
+        }
+
+        /// <summary>
+        /// Time parts are unpadded 24-hour values, so 9:05:03 PM gives "21:5:3"; DateTime.Parse
+        /// accepts this, but string sorting of the output does not follow time order.
+        /// </summary>
+        public static String ConvertToUSALongDateTime(System.DateTime dt)
+        {
+            //convert to mm/dd/yyyy hh:mm:ss
+            return dt.Month + "/" + dt.Day + "/" + dt.Year + " " + dt.Hour + ":" + dt.Minute + ":" + dt.Second;
+        }
+
+        public static System.DateTime ConvertFromUSAToLocalTimeLongDatetime(String sdateTime)
+        {
+            //mm/dd/yyyy hh:mm:ss
+
+            System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("en-US", true);
+            // Parsing with en-US makes month-first order independent of the machine culture; a
+            // malformed string throws FormatException.
+            DateTime dt_UTC = DateTime.Parse(sdateTime, culture, DateTimeStyles.AssumeLocal);
+
+            // Rebuilding the value drops milliseconds and leaves Kind as Unspecified.
+            return new System.DateTime(dt_UTC.Year, dt_UTC.Month, dt_UTC.Day, dt_UTC.Hour, dt_UTC.Minute, dt_UTC.Second);
+
+        }
+
+        public static DateTime ConvertFromUSAToLocalTimeShortDatetime(String sdateTime)
+        {
+            //mm/dd/yyyy
+
+            System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("en-US", true);
+            DateTime dt_UTC = DateTime.Parse(sdateTime, culture, DateTimeStyles.AssumeLocal);
+
+            // Only the date is kept; any time text in the input is parsed and then discarded.
+            return new System.DateTime(dt_UTC.Year, dt_UTC.Month, dt_UTC.Day);
+
+        }
+    }
+}
