@@ -5,10 +5,12 @@ using Microsoft.Win32;
 namespace CommonLibrary
 {
     /// <summary>
-    /// Holds no members.
+    /// Settings that RemoteDataAccess reads: the web service address and the key sent with each
+    /// call.
     /// </summary>
     public class ApplicationSettings
     {
-
+        public string AppConnectionURL { get; set; }
+        public string SecureKey { get; set; }
     }
 }

@@ -25,6 +25,41 @@ namespace CommonLibrary
             mySettings.ConformanceLevel = ConformanceLevel.Auto;
             return mySettings;
         }
+        /// <summary>
+        /// Writes one root element whose children the body writes, and returns the text.
+        /// </summary>
+        public static string WriteXml(string root, Action<XmlWriter> body)
+        {
+            StringBuilder sb = new StringBuilder();
+            XmlWriter oWriter = XmlWriter.Create(sb, GetXMLSetting());
+            oWriter.WriteStartElement(root);
+            body(oWriter);
+            oWriter.WriteEndElement();
+            oWriter.Flush();
+            oWriter.Close();
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Loads an XML text and returns its root element.
+        /// </summary>
+        public static XmlNode LoadXml(string sXML)
+        {
+            XmlDocument xmlDoc = new XmlDocument();
+            xmlDoc.XmlResolver = null;
+            xmlDoc.LoadXml(sXML);
+            return xmlDoc.DocumentElement;
+        }
+
+        /// <summary>
+        /// The text of the named child, or the fallback when there is none.
+        /// </summary>
+        public static string ReadText(XmlNode node, string name, string fallback)
+        {
+            XmlNode child = node.SelectSingleNode(name);
+            return child != null ? child.InnerText : fallback;
+        }
+
         public static String BuildDeleteXML(List<Guid> deleteRecords)
         {
             StringBuilder sb = new StringBuilder();

@@ -306,6 +306,10 @@ namespace CommonLibrary
 
         public DateTime CreateDate { get; set; }
 
+        /// <summary>
+        /// False for a user that only the search of all users found.
+        /// </summary>
+        public bool UseApp { get; set; }
 
         public string GetSerialization()
         {
