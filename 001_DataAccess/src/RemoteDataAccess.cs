@@ -29,7 +29,7 @@ namespace DataAccess
     /// saving it is NETWORK_OPERATION_FAILED; for SaveBudgets and the category saves it is SUCCESS.
     /// Otherwise they return false, 0, an empty string, or a new empty collection or DataTable.
     /// </summary>
-    public class RemoteDataAccess
+    public partial class RemoteDataAccess
     {
 
         #region Calss Properties
@@ -47,10 +47,11 @@ namespace DataAccess
         #region Public Methods
 
         /// <summary>
-        /// Keeps the caller's settings and then overwrites their AppConnectionURL with a fixed
-        /// service address. Any URL the caller had set is replaced, and other code holding the same
-        /// settings object sees the new value too. After construction, the empty-URL checks in each
-        /// method only fail if something else clears the URL later.
+        /// Keeps the caller's settings and then overwrites their AppConnectionURL with the
+        /// DataAccess_VALROVOWebServices_Service1 setting, which the caller's app.config may set.
+        /// Any URL the caller had set is replaced, and other code holding the same settings object
+        /// sees the new value too. After construction, the empty-URL checks in each method only
+        /// fail if something else clears the URL later.
         /// </summary>
         public RemoteDataAccess(ApplicationSettings appConfig)
         {
@@ -58,7 +59,7 @@ namespace DataAccess
             AppConfig = appConfig;
 
             //Set Connection URL
-            AppConfig.AppConnectionURL= "https://webservice.example/DataService.asmx";
+            AppConfig.AppConnectionURL = Properties.Settings.Default.DataAccess_VALROVOWebServices_Service1;
 
         }
 
@@ -197,8 +198,7 @@ namespace DataAccess
                 //Data Iniialize
                 var service = new Service1();
                 // One proxy serves both loops. Statements are sent first, then transaction
-                // details, with one call per row whose flag is ADD; rows flagged NEW are not sent
-                // by this method. A row flips to EDIT only when its own call succeeds, and the
+                // details, with one call per row whose flag is ADD (the same value as NEW). A row flips to EDIT only when its own call succeeds, and the
                 // method returns the code of the last call made. With no ADD rows in either list
                 // it stays NETWORK_FAILURE.
                 service.Url = AppConfig.AppConnectionURL;

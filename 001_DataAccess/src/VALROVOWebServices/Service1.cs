@@ -4,6 +4,7 @@ namespace DataAccess.VALROVOWebServices {
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System;
+    using CommonLibrary;
 
 
     /// <remarks/>
@@ -122,6 +123,30 @@ namespace DataAccess.VALROVOWebServices {
         private System.Threading.SendOrPostCallback GetUserCategoryOperationCompleted;
         
         private System.Threading.SendOrPostCallback SaveAndUpdateUserCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback NewUpdateUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SearchAllUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SearchReceiptOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SaveTempateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUserTemplatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTemplatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteTemplatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UserLoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SaveEmailMessageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetEmailMessagesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteEmailMessageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetEncryptKeyOperationCompleted;
         
         private bool useDefaultCredentialsSetExplicitly;
         
@@ -325,6 +350,42 @@ namespace DataAccess.VALROVOWebServices {
         
         /// <remarks/>
         public event SaveAndUpdateUserCategoryCompletedEventHandler SaveAndUpdateUserCategoryCompleted;
+        
+        /// <remarks/>
+        public event NewUpdateUserCompletedEventHandler NewUpdateUserCompleted;
+        
+        /// <remarks/>
+        public event SearchAllUsersCompletedEventHandler SearchAllUsersCompleted;
+        
+        /// <remarks/>
+        public event SearchReceiptCompletedEventHandler SearchReceiptCompleted;
+        
+        /// <remarks/>
+        public event SaveTempateCompletedEventHandler SaveTempateCompleted;
+        
+        /// <remarks/>
+        public event GetUserTemplatesCompletedEventHandler GetUserTemplatesCompleted;
+        
+        /// <remarks/>
+        public event GetTemplatesCompletedEventHandler GetTemplatesCompleted;
+        
+        /// <remarks/>
+        public event DeleteTemplatesCompletedEventHandler DeleteTemplatesCompleted;
+        
+        /// <remarks/>
+        public event UserLoginCompletedEventHandler UserLoginCompleted;
+        
+        /// <remarks/>
+        public event SaveEmailMessageCompletedEventHandler SaveEmailMessageCompleted;
+        
+        /// <remarks/>
+        public event GetEmailMessagesCompletedEventHandler GetEmailMessagesCompleted;
+        
+        /// <remarks/>
+        public event DeleteEmailMessageCompletedEventHandler DeleteEmailMessageCompleted;
+        
+        /// <remarks/>
+        public event GetEncryptKeyCompletedEventHandler GetEncryptKeyCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/CreateAccount", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -2183,6 +2244,387 @@ namespace DataAccess.VALROVOWebServices {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/NewUpdateUser", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes NewUpdateUser(string inputParam) {
+            object[] results = this.Invoke("NewUpdateUser", new object[] {
+                        inputParam});
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void NewUpdateUserAsync(string inputParam) {
+            this.NewUpdateUserAsync(inputParam, null);
+        }
+        
+        /// <remarks/>
+        public void NewUpdateUserAsync(string inputParam, object userState) {
+            if ((this.NewUpdateUserOperationCompleted == null)) {
+                this.NewUpdateUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnNewUpdateUserOperationCompleted);
+            }
+            this.InvokeAsync("NewUpdateUser", new object[] {
+                        inputParam}, this.NewUpdateUserOperationCompleted, userState);
+        }
+        
+        private void OnNewUpdateUserOperationCompleted(object arg) {
+            if ((this.NewUpdateUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.NewUpdateUserCompleted(this, new NewUpdateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/SearchAllUsers", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes SearchAllUsers(string inputParam, ref string outputParam) {
+            object[] results = this.Invoke("SearchAllUsers", new object[] {
+                        inputParam,
+                        outputParam});
+            outputParam = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SearchAllUsersAsync(string inputParam, string outputParam) {
+            this.SearchAllUsersAsync(inputParam, outputParam, null);
+        }
+        
+        /// <remarks/>
+        public void SearchAllUsersAsync(string inputParam, string outputParam, object userState) {
+            if ((this.SearchAllUsersOperationCompleted == null)) {
+                this.SearchAllUsersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSearchAllUsersOperationCompleted);
+            }
+            this.InvokeAsync("SearchAllUsers", new object[] {
+                        inputParam,
+                        outputParam}, this.SearchAllUsersOperationCompleted, userState);
+        }
+        
+        private void OnSearchAllUsersOperationCompleted(object arg) {
+            if ((this.SearchAllUsersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SearchAllUsersCompleted(this, new SearchAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/SearchReceipt", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes SearchReceipt(string inputParam, ref string outputParam) {
+            object[] results = this.Invoke("SearchReceipt", new object[] {
+                        inputParam,
+                        outputParam});
+            outputParam = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SearchReceiptAsync(string inputParam, string outputParam) {
+            this.SearchReceiptAsync(inputParam, outputParam, null);
+        }
+        
+        /// <remarks/>
+        public void SearchReceiptAsync(string inputParam, string outputParam, object userState) {
+            if ((this.SearchReceiptOperationCompleted == null)) {
+                this.SearchReceiptOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSearchReceiptOperationCompleted);
+            }
+            this.InvokeAsync("SearchReceipt", new object[] {
+                        inputParam,
+                        outputParam}, this.SearchReceiptOperationCompleted, userState);
+        }
+        
+        private void OnSearchReceiptOperationCompleted(object arg) {
+            if ((this.SearchReceiptCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SearchReceiptCompleted(this, new SearchReceiptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/SaveTempate", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes SaveTempate(string inputParam, ref string outputParam) {
+            object[] results = this.Invoke("SaveTempate", new object[] {
+                        inputParam,
+                        outputParam});
+            outputParam = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SaveTempateAsync(string inputParam, string outputParam) {
+            this.SaveTempateAsync(inputParam, outputParam, null);
+        }
+        
+        /// <remarks/>
+        public void SaveTempateAsync(string inputParam, string outputParam, object userState) {
+            if ((this.SaveTempateOperationCompleted == null)) {
+                this.SaveTempateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSaveTempateOperationCompleted);
+            }
+            this.InvokeAsync("SaveTempate", new object[] {
+                        inputParam,
+                        outputParam}, this.SaveTempateOperationCompleted, userState);
+        }
+        
+        private void OnSaveTempateOperationCompleted(object arg) {
+            if ((this.SaveTempateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SaveTempateCompleted(this, new SaveTempateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/GetUserTemplates", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes GetUserTemplates(string inputParam, ref string outputParam) {
+            object[] results = this.Invoke("GetUserTemplates", new object[] {
+                        inputParam,
+                        outputParam});
+            outputParam = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetUserTemplatesAsync(string inputParam, string outputParam) {
+            this.GetUserTemplatesAsync(inputParam, outputParam, null);
+        }
+        
+        /// <remarks/>
+        public void GetUserTemplatesAsync(string inputParam, string outputParam, object userState) {
+            if ((this.GetUserTemplatesOperationCompleted == null)) {
+                this.GetUserTemplatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserTemplatesOperationCompleted);
+            }
+            this.InvokeAsync("GetUserTemplates", new object[] {
+                        inputParam,
+                        outputParam}, this.GetUserTemplatesOperationCompleted, userState);
+        }
+        
+        private void OnGetUserTemplatesOperationCompleted(object arg) {
+            if ((this.GetUserTemplatesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUserTemplatesCompleted(this, new GetUserTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/GetTemplates", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes GetTemplates(string inputParam, ref string outputParam) {
+            object[] results = this.Invoke("GetTemplates", new object[] {
+                        inputParam,
+                        outputParam});
+            outputParam = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetTemplatesAsync(string inputParam, string outputParam) {
+            this.GetTemplatesAsync(inputParam, outputParam, null);
+        }
+        
+        /// <remarks/>
+        public void GetTemplatesAsync(string inputParam, string outputParam, object userState) {
+            if ((this.GetTemplatesOperationCompleted == null)) {
+                this.GetTemplatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetTemplatesOperationCompleted);
+            }
+            this.InvokeAsync("GetTemplates", new object[] {
+                        inputParam,
+                        outputParam}, this.GetTemplatesOperationCompleted, userState);
+        }
+        
+        private void OnGetTemplatesOperationCompleted(object arg) {
+            if ((this.GetTemplatesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetTemplatesCompleted(this, new GetTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/DeleteTemplates", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes DeleteTemplates(string inputParam, ref string outputParam) {
+            object[] results = this.Invoke("DeleteTemplates", new object[] {
+                        inputParam,
+                        outputParam});
+            outputParam = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteTemplatesAsync(string inputParam, string outputParam) {
+            this.DeleteTemplatesAsync(inputParam, outputParam, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteTemplatesAsync(string inputParam, string outputParam, object userState) {
+            if ((this.DeleteTemplatesOperationCompleted == null)) {
+                this.DeleteTemplatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteTemplatesOperationCompleted);
+            }
+            this.InvokeAsync("DeleteTemplates", new object[] {
+                        inputParam,
+                        outputParam}, this.DeleteTemplatesOperationCompleted, userState);
+        }
+        
+        private void OnDeleteTemplatesOperationCompleted(object arg) {
+            if ((this.DeleteTemplatesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteTemplatesCompleted(this, new DeleteTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/UserLogin", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes UserLogin(string inputParam, ref string outputParam) {
+            object[] results = this.Invoke("UserLogin", new object[] {
+                        inputParam,
+                        outputParam});
+            outputParam = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void UserLoginAsync(string inputParam, string outputParam) {
+            this.UserLoginAsync(inputParam, outputParam, null);
+        }
+        
+        /// <remarks/>
+        public void UserLoginAsync(string inputParam, string outputParam, object userState) {
+            if ((this.UserLoginOperationCompleted == null)) {
+                this.UserLoginOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserLoginOperationCompleted);
+            }
+            this.InvokeAsync("UserLogin", new object[] {
+                        inputParam,
+                        outputParam}, this.UserLoginOperationCompleted, userState);
+        }
+        
+        private void OnUserLoginOperationCompleted(object arg) {
+            if ((this.UserLoginCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UserLoginCompleted(this, new UserLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/SaveEmailMessage", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes SaveEmailMessage(string inputParam, ref string outputParam) {
+            object[] results = this.Invoke("SaveEmailMessage", new object[] {
+                        inputParam,
+                        outputParam});
+            outputParam = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SaveEmailMessageAsync(string inputParam, string outputParam) {
+            this.SaveEmailMessageAsync(inputParam, outputParam, null);
+        }
+        
+        /// <remarks/>
+        public void SaveEmailMessageAsync(string inputParam, string outputParam, object userState) {
+            if ((this.SaveEmailMessageOperationCompleted == null)) {
+                this.SaveEmailMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSaveEmailMessageOperationCompleted);
+            }
+            this.InvokeAsync("SaveEmailMessage", new object[] {
+                        inputParam,
+                        outputParam}, this.SaveEmailMessageOperationCompleted, userState);
+        }
+        
+        private void OnSaveEmailMessageOperationCompleted(object arg) {
+            if ((this.SaveEmailMessageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SaveEmailMessageCompleted(this, new SaveEmailMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/GetEmailMessages", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes GetEmailMessages(string inputParam, ref string outputParam) {
+            object[] results = this.Invoke("GetEmailMessages", new object[] {
+                        inputParam,
+                        outputParam});
+            outputParam = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetEmailMessagesAsync(string inputParam, string outputParam) {
+            this.GetEmailMessagesAsync(inputParam, outputParam, null);
+        }
+        
+        /// <remarks/>
+        public void GetEmailMessagesAsync(string inputParam, string outputParam, object userState) {
+            if ((this.GetEmailMessagesOperationCompleted == null)) {
+                this.GetEmailMessagesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetEmailMessagesOperationCompleted);
+            }
+            this.InvokeAsync("GetEmailMessages", new object[] {
+                        inputParam,
+                        outputParam}, this.GetEmailMessagesOperationCompleted, userState);
+        }
+        
+        private void OnGetEmailMessagesOperationCompleted(object arg) {
+            if ((this.GetEmailMessagesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetEmailMessagesCompleted(this, new GetEmailMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/DeleteEmailMessage", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes DeleteEmailMessage(string inputParam, ref string outputParam) {
+            object[] results = this.Invoke("DeleteEmailMessage", new object[] {
+                        inputParam,
+                        outputParam});
+            outputParam = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteEmailMessageAsync(string inputParam, string outputParam) {
+            this.DeleteEmailMessageAsync(inputParam, outputParam, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteEmailMessageAsync(string inputParam, string outputParam, object userState) {
+            if ((this.DeleteEmailMessageOperationCompleted == null)) {
+                this.DeleteEmailMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteEmailMessageOperationCompleted);
+            }
+            this.InvokeAsync("DeleteEmailMessage", new object[] {
+                        inputParam,
+                        outputParam}, this.DeleteEmailMessageOperationCompleted, userState);
+        }
+        
+        private void OnDeleteEmailMessageOperationCompleted(object arg) {
+            if ((this.DeleteEmailMessageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteEmailMessageCompleted(this, new DeleteEmailMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/GetEncryptKey", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReturnCodes GetEncryptKey(string key, ref string encryptKey) {
+            object[] results = this.Invoke("GetEncryptKey", new object[] {
+                        key,
+                        encryptKey});
+            encryptKey = ((string)(results[1]));
+            return ((ReturnCodes)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetEncryptKeyAsync(string key, string encryptKey) {
+            this.GetEncryptKeyAsync(key, encryptKey, null);
+        }
+        
+        /// <remarks/>
+        public void GetEncryptKeyAsync(string key, string encryptKey, object userState) {
+            if ((this.GetEncryptKeyOperationCompleted == null)) {
+                this.GetEncryptKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetEncryptKeyOperationCompleted);
+            }
+            this.InvokeAsync("GetEncryptKey", new object[] {
+                        key,
+                        encryptKey}, this.GetEncryptKeyOperationCompleted, userState);
+        }
+        
+        private void OnGetEncryptKeyOperationCompleted(object arg) {
+            if ((this.GetEncryptKeyCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetEncryptKeyCompleted(this, new GetEncryptKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
         public new void CancelAsync(object userState) {
             base.CancelAsync(userState);
         }
@@ -2198,6 +2640,2004 @@ namespace DataAccess.VALROVOWebServices {
                 return true;
             }
             return false;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void CreateAccountCompletedEventHandler(object sender, CreateAccountCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateAccountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CreateAccountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetSoftwareVersionCompletedEventHandler(object sender, GetSoftwareVersionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSoftwareVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSoftwareVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string version {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void UpdateSoftwareVersionCompletedEventHandler(object sender, UpdateSoftwareVersionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateSoftwareVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UpdateSoftwareVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void UpdateUpdaterInformationCompletedEventHandler(object sender, UpdateUpdaterInformationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateUpdaterInformationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UpdateUpdaterInformationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetUpdateInformationCompletedEventHandler(object sender, GetUpdateInformationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetUpdateInformationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetUpdateInformationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outXml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetUserInforCompletedEventHandler(object sender, GetUserInforCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetUserInforCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetUserInforCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void UpdateAccountModeCompletedEventHandler(object sender, UpdateAccountModeCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateAccountModeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UpdateAccountModeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void AddOrUpdateNewAccountCompletedEventHandler(object sender, AddOrUpdateNewAccountCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddOrUpdateNewAccountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddOrUpdateNewAccountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void DeleteAccountCompletedEventHandler(object sender, DeleteAccountCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteAccountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteAccountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveStatementCompletedEventHandler(object sender, SaveStatementCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveStatementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveStatementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveStatementDetailsCompletedEventHandler(object sender, SaveStatementDetailsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveStatementDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveStatementDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveWebsitesCompletedEventHandler(object sender, SaveWebsitesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveWebsitesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveWebsitesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void DeleteBudgetToAccountCompletedEventHandler(object sender, DeleteBudgetToAccountCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteBudgetToAccountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteBudgetToAccountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void AddBudgetToAccountCompletedEventHandler(object sender, AddBudgetToAccountCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddBudgetToAccountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddBudgetToAccountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveBudgetCompletedEventHandler(object sender, SaveBudgetCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveBudgetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveBudgetCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void DeleteRecordsCompletedEventHandler(object sender, DeleteRecordsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteRecordsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteRecordsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveAppointmentDetailsCompletedEventHandler(object sender, SaveAppointmentDetailsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveAppointmentDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveAppointmentDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveTaxInformationCompletedEventHandler(object sender, SaveTaxInformationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveTaxInformationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveTaxInformationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveBillDetailsCompletedEventHandler(object sender, SaveBillDetailsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveBillDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveBillDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveAddressBookContactsCompletedEventHandler(object sender, SaveAddressBookContactsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveAddressBookContactsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveAddressBookContactsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveTransactionDetialsCompletedEventHandler(object sender, SaveTransactionDetialsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveTransactionDetialsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveTransactionDetialsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveUpdateLoanCalculatorCompletedEventHandler(object sender, SaveUpdateLoanCalculatorCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveUpdateLoanCalculatorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveUpdateLoanCalculatorCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveFinancialAdditonalInformationCompletedEventHandler(object sender, SaveFinancialAdditonalInformationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveFinancialAdditonalInformationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveFinancialAdditonalInformationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveAndUpdateAdditionalPaymentCompletedEventHandler(object sender, SaveAndUpdateAdditionalPaymentCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveAndUpdateAdditionalPaymentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveAndUpdateAdditionalPaymentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetWebSiteCompletedEventHandler(object sender, GetWebSiteCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetWebSiteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetWebSiteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetAccountDataCompletedEventHandler(object sender, GetAccountDataCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAccountDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAccountDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetTansactionsCompletedEventHandler(object sender, GetTansactionsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTansactionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetTansactionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetHistoryStatementCompletedEventHandler(object sender, GetHistoryStatementCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetHistoryStatementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetHistoryStatementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetHistoryStatementDetailsCompletedEventHandler(object sender, GetHistoryStatementDetailsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetHistoryStatementDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetHistoryStatementDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetTaxInformationsCompletedEventHandler(object sender, GetTaxInformationsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTaxInformationsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetTaxInformationsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetBudgetsCompletedEventHandler(object sender, GetBudgetsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetBudgetsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetBudgetsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetBudgetToAccountCompletedEventHandler(object sender, GetBudgetToAccountCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetBudgetToAccountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetBudgetToAccountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetBillsCompletedEventHandler(object sender, GetBillsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetBillsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetBillsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetAppointmentsCompletedEventHandler(object sender, GetAppointmentsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAppointmentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAppointmentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetAddressBookCompletedEventHandler(object sender, GetAddressBookCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAddressBookCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAddressBookCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetLoanCalculatorCompletedEventHandler(object sender, GetLoanCalculatorCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetLoanCalculatorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetLoanCalculatorCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetAdditionalPaymentCompletedEventHandler(object sender, GetAdditionalPaymentCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAdditionalPaymentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAdditionalPaymentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetFinancialAdditionalInformationCompletedEventHandler(object sender, GetFinancialAdditionalInformationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetFinancialAdditionalInformationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetFinancialAdditionalInformationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xmlIncome {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xmlExpense {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void DeleteBillsCompletedEventHandler(object sender, DeleteBillsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteBillsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteBillsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void UpdateUserCompletedEventHandler(object sender, UpdateUserCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UpdateUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SearchForUsersCompletedEventHandler(object sender, SearchForUsersCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SearchForUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SearchForUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void AddActivationCodesCompletedEventHandler(object sender, AddActivationCodesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddActivationCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddActivationCodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetAvailableActivationCodesCompletedEventHandler(object sender, GetAvailableActivationCodesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAvailableActivationCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAvailableActivationCodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SearchActivationCodesCompletedEventHandler(object sender, SearchActivationCodesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SearchActivationCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SearchActivationCodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetUserActivationCodeCompletedEventHandler(object sender, GetUserActivationCodeCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetUserActivationCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetUserActivationCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void ActivateSoftwareCompletedEventHandler(object sender, ActivateSoftwareCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ActivateSoftwareCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ActivateSoftwareCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void UserAccessToSoftwareCompletedEventHandler(object sender, UserAccessToSoftwareCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UserAccessToSoftwareCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UserAccessToSoftwareCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void IsSoftwareFreeCompletedEventHandler(object sender, IsSoftwareFreeCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class IsSoftwareFreeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal IsSoftwareFreeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void DeleteActivaionCodeCompletedEventHandler(object sender, DeleteActivaionCodeCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteActivaionCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteActivaionCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void UpdateUserMachineCompletedEventHandler(object sender, UpdateUserMachineCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateUserMachineCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UpdateUserMachineCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetNumberCoutForUserMachineCompletedEventHandler(object sender, GetNumberCoutForUserMachineCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetNumberCoutForUserMachineCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetNumberCoutForUserMachineCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetUserToDescriptionCompletedEventHandler(object sender, GetUserToDescriptionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetUserToDescriptionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetUserToDescriptionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveAndUpdateUserToDescriptionCompletedEventHandler(object sender, SaveAndUpdateUserToDescriptionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveAndUpdateUserToDescriptionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveAndUpdateUserToDescriptionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetUserCategoryCompletedEventHandler(object sender, GetUserCategoryCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetUserCategoryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetUserCategoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string xml {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveAndUpdateUserCategoryCompletedEventHandler(object sender, SaveAndUpdateUserCategoryCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveAndUpdateUserCategoryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveAndUpdateUserCategoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void NewUpdateUserCompletedEventHandler(object sender, NewUpdateUserCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class NewUpdateUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal NewUpdateUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SearchAllUsersCompletedEventHandler(object sender, SearchAllUsersCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SearchAllUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SearchAllUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outputParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SearchReceiptCompletedEventHandler(object sender, SearchReceiptCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SearchReceiptCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SearchReceiptCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outputParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveTempateCompletedEventHandler(object sender, SaveTempateCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveTempateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveTempateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outputParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetUserTemplatesCompletedEventHandler(object sender, GetUserTemplatesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetUserTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetUserTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outputParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetTemplatesCompletedEventHandler(object sender, GetTemplatesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outputParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void DeleteTemplatesCompletedEventHandler(object sender, DeleteTemplatesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outputParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void UserLoginCompletedEventHandler(object sender, UserLoginCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UserLoginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UserLoginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outputParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void SaveEmailMessageCompletedEventHandler(object sender, SaveEmailMessageCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveEmailMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveEmailMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outputParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetEmailMessagesCompletedEventHandler(object sender, GetEmailMessagesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetEmailMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetEmailMessagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outputParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void DeleteEmailMessageCompletedEventHandler(object sender, DeleteEmailMessageCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteEmailMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteEmailMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string outputParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    public delegate void GetEncryptKeyCompletedEventHandler(object sender, GetEncryptKeyCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetEncryptKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetEncryptKeyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReturnCodes Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnCodes)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public string encryptKey {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
         }
     }
 }
