@@ -44,7 +44,7 @@ namespace Tests
             return acct;
         }
 
-        static Account Reload(RemoteDataAccess data, AccountTypes type, UserInfo user)
+        internal static Account Reload(RemoteDataAccess data, AccountTypes type, UserInfo user)
         {
             return data.GetAccountData(type, user, AccountMode.Active, DateTime.Today.Year).Cast<Account>().Single();
         }

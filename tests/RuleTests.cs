@@ -92,7 +92,7 @@ namespace Tests
             Assert.AreEqual(ReturnCodes.SUCCESS, data.SaveTransactionDetials(acct));
             Assert.IsEmpty(acct.DeleteRecordIDs);
 
-            Account stored = data.GetAccountData(AccountTypes.BANKING, user, AccountMode.Active, DateTime.Today.Year).Cast<Account>().Single();
+            Account stored = JobTests.Reload(data, AccountTypes.BANKING, user);
             Assert.AreEqual("Kept", stored.AllRecordList.Cast<TransactionDetails>().Single().Description);
             Assert.AreSame(user, stored.Users);
         }
@@ -127,7 +127,7 @@ namespace Tests
             acct.BudgetsToAccount.Remove(first);
             Assert.AreEqual(ReturnCodes.SUCCESS, data.SaveBudgetToAccount(acct));
 
-            Account stored = data.GetAccountData(AccountTypes.BUDGETING, user, AccountMode.Active, DateTime.Today.Year).Cast<Account>().Single();
+            Account stored = JobTests.Reload(data, AccountTypes.BUDGETING, user);
             CollectionAssert.AreEquivalent(new[] { second }, stored.BudgetsToAccount);
         }
 

@@ -205,16 +205,13 @@ namespace StubService
         [WebMethod]
         public ReturnCodes GetUserInfor(string email, ref string xml, string key)
         {
-            UserList found = FindUsers(null, null, null);
-            foreach (UserInfo user in found)
+            lock (Lock)
             {
-                if (string.Equals(user.Email, email, StringComparison.OrdinalIgnoreCase))
-                {
-                    xml = user.GetSerialization();
-                    return ReturnCodes.SUCCESS;
-                }
+                UserInfo user = Users.FirstOrDefault(u => string.Equals(u.Email, email, StringComparison.OrdinalIgnoreCase));
+                if (user == null) return ReturnCodes.DatabaseError;
+                xml = user.GetSerialization();
             }
-            return ReturnCodes.DatabaseError;
+            return ReturnCodes.SUCCESS;
         }
 
         [WebMethod]
@@ -434,9 +431,7 @@ namespace StubService
             SearchReceiptIntputParams input = new SearchReceiptIntputParams();
             input.LoadSerialization(inputParam);
             SearchReceiptOutputParams output = new SearchReceiptOutputParams();
-            string accounts = string.Empty;
-            GetAccountIDs(input.UserID, ids => accounts = ids);
-            foreach (string id in accounts.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (string id in AccountIDs(input.UserID))
             {
                 TransactionDetailList list = new TransactionDetailList();
                 list.LoadSerialization(Read("transaction", id));
@@ -448,13 +443,13 @@ namespace StubService
             return ReturnCodes.SUCCESS;
         }
 
-        static void GetAccountIDs(int userID, Action<string> found)
+        static List<string> AccountIDs(int userID)
         {
             lock (Lock)
             {
-                found(string.Join(",", List("account", "all")
+                return List("account", "all")
                     .Where(r => ObjectHelperClass.ReadText(Root(r.Value), "UserID", "") == userID.ToString())
-                    .Select(r => r.Key)));
+                    .Select(r => r.Key).ToList();
             }
         }
 
