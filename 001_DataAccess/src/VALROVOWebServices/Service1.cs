@@ -124,30 +124,6 @@ namespace DataAccess.VALROVOWebServices {
         
         private System.Threading.SendOrPostCallback SaveAndUpdateUserCategoryOperationCompleted;
         
-        private System.Threading.SendOrPostCallback NewUpdateUserOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SearchAllUsersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SearchReceiptOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SaveTempateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetUserTemplatesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetTemplatesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteTemplatesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UserLoginOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SaveEmailMessageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetEmailMessagesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteEmailMessageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetEncryptKeyOperationCompleted;
-        
         private bool useDefaultCredentialsSetExplicitly;
         
         /// <remarks/>
@@ -350,42 +326,6 @@ namespace DataAccess.VALROVOWebServices {
         
         /// <remarks/>
         public event SaveAndUpdateUserCategoryCompletedEventHandler SaveAndUpdateUserCategoryCompleted;
-        
-        /// <remarks/>
-        public event NewUpdateUserCompletedEventHandler NewUpdateUserCompleted;
-        
-        /// <remarks/>
-        public event SearchAllUsersCompletedEventHandler SearchAllUsersCompleted;
-        
-        /// <remarks/>
-        public event SearchReceiptCompletedEventHandler SearchReceiptCompleted;
-        
-        /// <remarks/>
-        public event SaveTempateCompletedEventHandler SaveTempateCompleted;
-        
-        /// <remarks/>
-        public event GetUserTemplatesCompletedEventHandler GetUserTemplatesCompleted;
-        
-        /// <remarks/>
-        public event GetTemplatesCompletedEventHandler GetTemplatesCompleted;
-        
-        /// <remarks/>
-        public event DeleteTemplatesCompletedEventHandler DeleteTemplatesCompleted;
-        
-        /// <remarks/>
-        public event UserLoginCompletedEventHandler UserLoginCompleted;
-        
-        /// <remarks/>
-        public event SaveEmailMessageCompletedEventHandler SaveEmailMessageCompleted;
-        
-        /// <remarks/>
-        public event GetEmailMessagesCompletedEventHandler GetEmailMessagesCompleted;
-        
-        /// <remarks/>
-        public event DeleteEmailMessageCompletedEventHandler DeleteEmailMessageCompleted;
-        
-        /// <remarks/>
-        public event GetEncryptKeyCompletedEventHandler GetEncryptKeyCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/CreateAccount", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -2252,27 +2192,6 @@ namespace DataAccess.VALROVOWebServices {
         }
         
         /// <remarks/>
-        public void NewUpdateUserAsync(string inputParam) {
-            this.NewUpdateUserAsync(inputParam, null);
-        }
-        
-        /// <remarks/>
-        public void NewUpdateUserAsync(string inputParam, object userState) {
-            if ((this.NewUpdateUserOperationCompleted == null)) {
-                this.NewUpdateUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnNewUpdateUserOperationCompleted);
-            }
-            this.InvokeAsync("NewUpdateUser", new object[] {
-                        inputParam}, this.NewUpdateUserOperationCompleted, userState);
-        }
-        
-        private void OnNewUpdateUserOperationCompleted(object arg) {
-            if ((this.NewUpdateUserCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewUpdateUserCompleted(this, new NewUpdateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/SearchAllUsers", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReturnCodes SearchAllUsers(string inputParam, ref string outputParam) {
             object[] results = this.Invoke("SearchAllUsers", new object[] {
@@ -2280,28 +2199,6 @@ namespace DataAccess.VALROVOWebServices {
                         outputParam});
             outputParam = ((string)(results[1]));
             return ((ReturnCodes)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void SearchAllUsersAsync(string inputParam, string outputParam) {
-            this.SearchAllUsersAsync(inputParam, outputParam, null);
-        }
-        
-        /// <remarks/>
-        public void SearchAllUsersAsync(string inputParam, string outputParam, object userState) {
-            if ((this.SearchAllUsersOperationCompleted == null)) {
-                this.SearchAllUsersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSearchAllUsersOperationCompleted);
-            }
-            this.InvokeAsync("SearchAllUsers", new object[] {
-                        inputParam,
-                        outputParam}, this.SearchAllUsersOperationCompleted, userState);
-        }
-        
-        private void OnSearchAllUsersOperationCompleted(object arg) {
-            if ((this.SearchAllUsersCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchAllUsersCompleted(this, new SearchAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <remarks/>
@@ -2315,28 +2212,6 @@ namespace DataAccess.VALROVOWebServices {
         }
         
         /// <remarks/>
-        public void SearchReceiptAsync(string inputParam, string outputParam) {
-            this.SearchReceiptAsync(inputParam, outputParam, null);
-        }
-        
-        /// <remarks/>
-        public void SearchReceiptAsync(string inputParam, string outputParam, object userState) {
-            if ((this.SearchReceiptOperationCompleted == null)) {
-                this.SearchReceiptOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSearchReceiptOperationCompleted);
-            }
-            this.InvokeAsync("SearchReceipt", new object[] {
-                        inputParam,
-                        outputParam}, this.SearchReceiptOperationCompleted, userState);
-        }
-        
-        private void OnSearchReceiptOperationCompleted(object arg) {
-            if ((this.SearchReceiptCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchReceiptCompleted(this, new SearchReceiptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/SaveTempate", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReturnCodes SaveTempate(string inputParam, ref string outputParam) {
             object[] results = this.Invoke("SaveTempate", new object[] {
@@ -2344,28 +2219,6 @@ namespace DataAccess.VALROVOWebServices {
                         outputParam});
             outputParam = ((string)(results[1]));
             return ((ReturnCodes)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void SaveTempateAsync(string inputParam, string outputParam) {
-            this.SaveTempateAsync(inputParam, outputParam, null);
-        }
-        
-        /// <remarks/>
-        public void SaveTempateAsync(string inputParam, string outputParam, object userState) {
-            if ((this.SaveTempateOperationCompleted == null)) {
-                this.SaveTempateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSaveTempateOperationCompleted);
-            }
-            this.InvokeAsync("SaveTempate", new object[] {
-                        inputParam,
-                        outputParam}, this.SaveTempateOperationCompleted, userState);
-        }
-        
-        private void OnSaveTempateOperationCompleted(object arg) {
-            if ((this.SaveTempateCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveTempateCompleted(this, new SaveTempateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <remarks/>
@@ -2379,28 +2232,6 @@ namespace DataAccess.VALROVOWebServices {
         }
         
         /// <remarks/>
-        public void GetUserTemplatesAsync(string inputParam, string outputParam) {
-            this.GetUserTemplatesAsync(inputParam, outputParam, null);
-        }
-        
-        /// <remarks/>
-        public void GetUserTemplatesAsync(string inputParam, string outputParam, object userState) {
-            if ((this.GetUserTemplatesOperationCompleted == null)) {
-                this.GetUserTemplatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserTemplatesOperationCompleted);
-            }
-            this.InvokeAsync("GetUserTemplates", new object[] {
-                        inputParam,
-                        outputParam}, this.GetUserTemplatesOperationCompleted, userState);
-        }
-        
-        private void OnGetUserTemplatesOperationCompleted(object arg) {
-            if ((this.GetUserTemplatesCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUserTemplatesCompleted(this, new GetUserTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/GetTemplates", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReturnCodes GetTemplates(string inputParam, ref string outputParam) {
             object[] results = this.Invoke("GetTemplates", new object[] {
@@ -2408,28 +2239,6 @@ namespace DataAccess.VALROVOWebServices {
                         outputParam});
             outputParam = ((string)(results[1]));
             return ((ReturnCodes)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void GetTemplatesAsync(string inputParam, string outputParam) {
-            this.GetTemplatesAsync(inputParam, outputParam, null);
-        }
-        
-        /// <remarks/>
-        public void GetTemplatesAsync(string inputParam, string outputParam, object userState) {
-            if ((this.GetTemplatesOperationCompleted == null)) {
-                this.GetTemplatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetTemplatesOperationCompleted);
-            }
-            this.InvokeAsync("GetTemplates", new object[] {
-                        inputParam,
-                        outputParam}, this.GetTemplatesOperationCompleted, userState);
-        }
-        
-        private void OnGetTemplatesOperationCompleted(object arg) {
-            if ((this.GetTemplatesCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTemplatesCompleted(this, new GetTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <remarks/>
@@ -2443,28 +2252,6 @@ namespace DataAccess.VALROVOWebServices {
         }
         
         /// <remarks/>
-        public void DeleteTemplatesAsync(string inputParam, string outputParam) {
-            this.DeleteTemplatesAsync(inputParam, outputParam, null);
-        }
-        
-        /// <remarks/>
-        public void DeleteTemplatesAsync(string inputParam, string outputParam, object userState) {
-            if ((this.DeleteTemplatesOperationCompleted == null)) {
-                this.DeleteTemplatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteTemplatesOperationCompleted);
-            }
-            this.InvokeAsync("DeleteTemplates", new object[] {
-                        inputParam,
-                        outputParam}, this.DeleteTemplatesOperationCompleted, userState);
-        }
-        
-        private void OnDeleteTemplatesOperationCompleted(object arg) {
-            if ((this.DeleteTemplatesCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteTemplatesCompleted(this, new DeleteTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/UserLogin", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReturnCodes UserLogin(string inputParam, ref string outputParam) {
             object[] results = this.Invoke("UserLogin", new object[] {
@@ -2472,28 +2259,6 @@ namespace DataAccess.VALROVOWebServices {
                         outputParam});
             outputParam = ((string)(results[1]));
             return ((ReturnCodes)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void UserLoginAsync(string inputParam, string outputParam) {
-            this.UserLoginAsync(inputParam, outputParam, null);
-        }
-        
-        /// <remarks/>
-        public void UserLoginAsync(string inputParam, string outputParam, object userState) {
-            if ((this.UserLoginOperationCompleted == null)) {
-                this.UserLoginOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserLoginOperationCompleted);
-            }
-            this.InvokeAsync("UserLogin", new object[] {
-                        inputParam,
-                        outputParam}, this.UserLoginOperationCompleted, userState);
-        }
-        
-        private void OnUserLoginOperationCompleted(object arg) {
-            if ((this.UserLoginCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserLoginCompleted(this, new UserLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <remarks/>
@@ -2507,28 +2272,6 @@ namespace DataAccess.VALROVOWebServices {
         }
         
         /// <remarks/>
-        public void SaveEmailMessageAsync(string inputParam, string outputParam) {
-            this.SaveEmailMessageAsync(inputParam, outputParam, null);
-        }
-        
-        /// <remarks/>
-        public void SaveEmailMessageAsync(string inputParam, string outputParam, object userState) {
-            if ((this.SaveEmailMessageOperationCompleted == null)) {
-                this.SaveEmailMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSaveEmailMessageOperationCompleted);
-            }
-            this.InvokeAsync("SaveEmailMessage", new object[] {
-                        inputParam,
-                        outputParam}, this.SaveEmailMessageOperationCompleted, userState);
-        }
-        
-        private void OnSaveEmailMessageOperationCompleted(object arg) {
-            if ((this.SaveEmailMessageCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveEmailMessageCompleted(this, new SaveEmailMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/GetEmailMessages", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReturnCodes GetEmailMessages(string inputParam, ref string outputParam) {
             object[] results = this.Invoke("GetEmailMessages", new object[] {
@@ -2536,28 +2279,6 @@ namespace DataAccess.VALROVOWebServices {
                         outputParam});
             outputParam = ((string)(results[1]));
             return ((ReturnCodes)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void GetEmailMessagesAsync(string inputParam, string outputParam) {
-            this.GetEmailMessagesAsync(inputParam, outputParam, null);
-        }
-        
-        /// <remarks/>
-        public void GetEmailMessagesAsync(string inputParam, string outputParam, object userState) {
-            if ((this.GetEmailMessagesOperationCompleted == null)) {
-                this.GetEmailMessagesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetEmailMessagesOperationCompleted);
-            }
-            this.InvokeAsync("GetEmailMessages", new object[] {
-                        inputParam,
-                        outputParam}, this.GetEmailMessagesOperationCompleted, userState);
-        }
-        
-        private void OnGetEmailMessagesOperationCompleted(object arg) {
-            if ((this.GetEmailMessagesCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetEmailMessagesCompleted(this, new GetEmailMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <remarks/>
@@ -2571,28 +2292,6 @@ namespace DataAccess.VALROVOWebServices {
         }
         
         /// <remarks/>
-        public void DeleteEmailMessageAsync(string inputParam, string outputParam) {
-            this.DeleteEmailMessageAsync(inputParam, outputParam, null);
-        }
-        
-        /// <remarks/>
-        public void DeleteEmailMessageAsync(string inputParam, string outputParam, object userState) {
-            if ((this.DeleteEmailMessageOperationCompleted == null)) {
-                this.DeleteEmailMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteEmailMessageOperationCompleted);
-            }
-            this.InvokeAsync("DeleteEmailMessage", new object[] {
-                        inputParam,
-                        outputParam}, this.DeleteEmailMessageOperationCompleted, userState);
-        }
-        
-        private void OnDeleteEmailMessageOperationCompleted(object arg) {
-            if ((this.DeleteEmailMessageCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteEmailMessageCompleted(this, new DeleteEmailMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://finance-service.example/GetEncryptKey", RequestNamespace="http://finance-service.example/", ResponseNamespace="http://finance-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReturnCodes GetEncryptKey(string key, ref string encryptKey) {
             object[] results = this.Invoke("GetEncryptKey", new object[] {
@@ -2600,28 +2299,6 @@ namespace DataAccess.VALROVOWebServices {
                         encryptKey});
             encryptKey = ((string)(results[1]));
             return ((ReturnCodes)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void GetEncryptKeyAsync(string key, string encryptKey) {
-            this.GetEncryptKeyAsync(key, encryptKey, null);
-        }
-        
-        /// <remarks/>
-        public void GetEncryptKeyAsync(string key, string encryptKey, object userState) {
-            if ((this.GetEncryptKeyOperationCompleted == null)) {
-                this.GetEncryptKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetEncryptKeyOperationCompleted);
-            }
-            this.InvokeAsync("GetEncryptKey", new object[] {
-                        key,
-                        encryptKey}, this.GetEncryptKeyOperationCompleted, userState);
-        }
-        
-        private void OnGetEncryptKeyOperationCompleted(object arg) {
-            if ((this.GetEncryptKeyCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetEncryptKeyCompleted(this, new GetEncryptKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <remarks/>
@@ -4237,406 +3914,6 @@ namespace DataAccess.VALROVOWebServices {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((ReturnCodes)(this.results[0]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void NewUpdateUserCompletedEventHandler(object sender, NewUpdateUserCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class NewUpdateUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal NewUpdateUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void SearchAllUsersCompletedEventHandler(object sender, SearchAllUsersCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class SearchAllUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal SearchAllUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string outputParam {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void SearchReceiptCompletedEventHandler(object sender, SearchReceiptCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class SearchReceiptCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal SearchReceiptCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string outputParam {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void SaveTempateCompletedEventHandler(object sender, SaveTempateCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class SaveTempateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal SaveTempateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string outputParam {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void GetUserTemplatesCompletedEventHandler(object sender, GetUserTemplatesCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class GetUserTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal GetUserTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string outputParam {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void GetTemplatesCompletedEventHandler(object sender, GetTemplatesCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class GetTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal GetTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string outputParam {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void DeleteTemplatesCompletedEventHandler(object sender, DeleteTemplatesCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class DeleteTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal DeleteTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string outputParam {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void UserLoginCompletedEventHandler(object sender, UserLoginCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class UserLoginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal UserLoginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string outputParam {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void SaveEmailMessageCompletedEventHandler(object sender, SaveEmailMessageCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class SaveEmailMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal SaveEmailMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string outputParam {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void GetEmailMessagesCompletedEventHandler(object sender, GetEmailMessagesCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class GetEmailMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal GetEmailMessagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string outputParam {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void DeleteEmailMessageCompletedEventHandler(object sender, DeleteEmailMessageCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class DeleteEmailMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal DeleteEmailMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string outputParam {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    public delegate void GetEncryptKeyCompletedEventHandler(object sender, GetEncryptKeyCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class GetEncryptKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal GetEncryptKeyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public ReturnCodes Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ReturnCodes)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string encryptKey {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
             }
         }
     }
