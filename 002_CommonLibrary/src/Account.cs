@@ -122,7 +122,7 @@ namespace CommonLibrary
         {
             if (!inTxn)
             {
-                this.backupData = this.entryData;  
+                this.backupData = (Account)this.MemberwiseClone();  
                 inTxn = true;                    
             }
         }
@@ -133,7 +133,7 @@ namespace CommonLibrary
         {
             if (inTxn)
             {
-                this.entryData = this.backupData; 
+                ObjectHelperClass.CopyProperties(this.backupData, this); 
                 inTxn = false;                       
             }
         }
@@ -152,7 +152,6 @@ namespace CommonLibrary
         
         #region [Variables]
         private AccountList parent;     
-        private Account entryData;  
         private Account backupData;  
         private bool inTxn = false;  
         #endregion

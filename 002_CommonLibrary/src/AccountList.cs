@@ -18,7 +18,7 @@ namespace CommonLibrary
     IBindingList
     {
         /// <summary>
-        /// One shared Reset event is reused for every Clear.
+        /// One shared Reset event is reused for every Clear and sort.
         /// </summary>
         ListChangedEventArgs resetEvent = new ListChangedEventArgs(ListChangedType.Reset, -1);
         ListChangedEventHandler onListChanged;
@@ -157,7 +157,7 @@ namespace CommonLibrary
         {
             Account dE =
                 (Account)value;
-            dE.Parent = this;
+            dE.Parent = null;
 
             OnListChanged(new ListChangedEventArgs(
                 ListChangedType.ItemDeleted, index));
@@ -179,7 +179,7 @@ namespace CommonLibrary
                 dEnew.Parent = this;
 
                 OnListChanged(new
-                    ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                    ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
         #endregion
@@ -227,7 +227,7 @@ namespace CommonLibrary
         {
             get
             {
-                return true;
+                return false;
             }
         }
         bool IBindingList.SupportsSorting
@@ -321,6 +321,8 @@ namespace CommonLibrary
             {
                 InnerList.Reverse();
             }
+            m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            OnListChanged(resetEvent);
         }
         int IBindingList.Find(PropertyDescriptor property, object key)
         {

@@ -19,7 +19,6 @@ namespace CommonLibrary
         #endregion
 
         #region Private Backing Store
-        private AddressBook entryData;
         private AddressBook backupData;
         private bool inTxn;
         #endregion
@@ -32,7 +31,7 @@ namespace CommonLibrary
         {
             if (!inTxn)
             {
-                this.backupData = this.entryData;
+                this.backupData = (AddressBook)this.MemberwiseClone();
                 this.inTxn = true;
             }
         }
@@ -45,7 +44,7 @@ namespace CommonLibrary
         {
             if (inTxn)
             {
-                this.entryData = this.backupData;
+                ObjectHelperClass.CopyProperties(this.backupData, this);
                 this.inTxn = false;
             }
         }

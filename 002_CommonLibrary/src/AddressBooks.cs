@@ -17,14 +17,13 @@ namespace CommonLibrary
         private ListChangedEventHandler onListChanged;
 
         /// <summary>
-        /// A single shared Reset argument is reused on every Clear, because it carries no per-call
+        /// A single shared Reset argument is reused on every Clear and sort, because it carries no per-call
         /// data.
         /// </summary>
         private ListChangedEventArgs resetEvent =
             new ListChangedEventArgs (ListChangedType.Reset, -1);
         /// <summary>
-        /// Only read by IsSorted and SortDirection, and only cleared by RemoveSort. ApplySort never
-        /// sets it, so IsSorted stays false after a sort.
+        /// Set by ApplySort, read by IsSorted and SortDirection, and cleared by RemoveSort.
         /// </summary>
         private SortDir m_SortDir;
 
@@ -195,9 +194,7 @@ namespace CommonLibrary
         protected override void OnRemoveComplete (int index, object value)
         {
             AddressBook e = (AddressBook)value;
-            // Parent is set to this collection, not null, so a removed contact still reports its
-            // edits here. DataEntryClassChanged then finds it at index -1.
-            e.Parent = this;
+            e.Parent = null;
             OnListChanged (new ListChangedEventArgs (
                 ListChangedType.ItemDeleted, index));
         }
@@ -213,10 +210,9 @@ namespace CommonLibrary
                 oldclass.Parent = null;
                 newclass.Parent = this;
 
-                // A replacement is reported as ItemAdded at the same index rather than as
-                // ItemChanged.
+                // A replacement is reported as ItemChanged at the same index.
                 OnListChanged (new ListChangedEventArgs (
-                    ListChangedType.ItemAdded, index));
+                    ListChangedType.ItemChanged, index));
             }
         }
 
@@ -348,8 +344,8 @@ namespace CommonLibrary
         }
 
         /// <summary>
-        /// Sorts the inner list directly, so no ListChanged event fires and bound controls must be
-        /// refreshed by the caller. Descending order is an ascending sort followed by a reversal.
+        /// Sorts the inner list directly and raises one Reset so bound controls redraw. Descending
+        /// order is an ascending sort followed by a reversal.
         /// </summary>
         void IBindingList.ApplySort (PropertyDescriptor property,
             ListSortDirection direction)
@@ -362,6 +358,8 @@ namespace CommonLibrary
             {
                 InnerList.Reverse ();
             }
+            m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            OnListChanged (resetEvent);
         }
 
         /// <summary>

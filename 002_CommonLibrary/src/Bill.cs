@@ -29,11 +29,9 @@ namespace CommonLibrary
         }
 
         /// <summary>
-        /// Edit snapshots for IEditableObject. They hold references to other Bill objects rather
-        /// than copies of this bill's fields, so cancelling an edit does not restore the
-        /// properties.
+        /// Edit snapshot for IEditableObject: a copy of this bill taken by BeginEdit, whose
+        /// properties CancelEdit puts back.
         /// </summary>
-        private Bill entryData;
         private Bill backupData;
         private bool inTxn = false;
 
@@ -41,7 +39,7 @@ namespace CommonLibrary
         {
             if (!inTxn)
             {
-                this.backupData = this.entryData;
+                this.backupData = (Bill)this.MemberwiseClone();
                 inTxn = true;
             }
         }
@@ -50,7 +48,7 @@ namespace CommonLibrary
         {
             if (inTxn)
             {
-                this.entryData = this.backupData;
+                ObjectHelperClass.CopyProperties(this.backupData, this);
                 inTxn = false;
             }
         }

@@ -116,9 +116,7 @@ namespace CommonLibrary
         protected override void OnRemoveComplete (int index, object value)
         {
             Bill e = (Bill)value;
-            // Parent is set to this list, not cleared, so a removed bill still reports edits here
-            // at index -1.
-            e.Parent = this;
+            e.Parent = null;
             OnListChanged (new ListChangedEventArgs (ListChangedType.ItemDeleted,
                 index));
         }
@@ -133,9 +131,9 @@ namespace CommonLibrary
                 oldclass.Parent = null;
                 newclass.Parent = this;
 
-                // A replacement is reported as ItemAdded at the same index.
+                // A replacement is reported as ItemChanged at the same index.
                 OnListChanged (new ListChangedEventArgs (
-                    ListChangedType.ItemAdded, index));
+                    ListChangedType.ItemChanged, index));
             }
         }
 
@@ -184,7 +182,7 @@ namespace CommonLibrary
         {
             get
             {
-                return true;
+                return false;
             }
         }
 
@@ -256,8 +254,7 @@ namespace CommonLibrary
         }
 
         /// <summary>
-        /// Sorts in place without raising ListChanged, and does not record the direction in
-        /// m_SortDir.
+        /// Sorts in place, records the direction in m_SortDir and raises one Reset.
         /// </summary>
         void IBindingList.ApplySort (PropertyDescriptor property,
             ListSortDirection direction)
@@ -270,10 +267,12 @@ namespace CommonLibrary
             {
                 InnerList.Reverse ();
             }
+            m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            OnListChanged (resetEvent);
         }
 
         /// <summary>
-        /// Searching is reported as supported above, but a call still throws.
+        /// Searching is reported as not supported above, so a call throws.
         /// </summary>
         int IBindingList.Find (PropertyDescriptor property, object key)
         {

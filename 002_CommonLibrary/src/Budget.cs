@@ -21,14 +21,13 @@ namespace CommonLibrary
     public class Budget : IEditableObject
     {
         private BudgetList parent;
-        private Budget entryData;
         private Budget backupData;
         private Boolean inTxn;
         void IEditableObject.BeginEdit()
         {
             if (!inTxn)
             {
-                backupData = entryData;
+                backupData = (Budget)MemberwiseClone();
                 inTxn = true;
             }
         }
@@ -36,7 +35,7 @@ namespace CommonLibrary
         {
             if (inTxn)
             {
-                entryData = backupData;
+                ObjectHelperClass.CopyProperties(backupData, this);
                 inTxn = false;
             }
         }
@@ -314,7 +313,7 @@ namespace CommonLibrary
         protected override void OnRemoveComplete(int index, object value)
         {
             Budget b = (Budget)value;
-            b.Parent = this;
+            b.Parent = null;
             this.OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
         }
         protected override void OnSetComplete(int index, Object oldValue, Object newValue)
@@ -325,7 +324,7 @@ namespace CommonLibrary
                 Budget newD = (Budget)newValue;
                 oldD.Parent = null;
                 newD.Parent = this;
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
 
@@ -353,7 +352,7 @@ namespace CommonLibrary
         }
         bool IBindingList.SupportsSearching
         {
-            get { return true; }
+            get { return false; }
         }
         bool IBindingList.SupportsSorting
         {
@@ -415,6 +414,8 @@ namespace CommonLibrary
             {
                 this.InnerList.Reverse();
             }
+            this.m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            OnListChanged(resetEvent);
         }
         int IBindingList.Find(PropertyDescriptor property, Object key)
         {

@@ -60,6 +60,21 @@ namespace CommonLibrary
             return child != null ? child.InnerText : fallback;
         }
 
+        /// <summary>
+        /// Copies every public read-write property of source onto target; CancelEdit of the
+        /// IEditableObject classes puts back with it the copy that BeginEdit took.
+        /// </summary>
+        public static void CopyProperties(object source, object target)
+        {
+            foreach (System.Reflection.PropertyInfo prop in source.GetType().GetProperties())
+            {
+                if (prop.CanRead && prop.CanWrite && prop.GetIndexParameters().Length == 0)
+                {
+                    prop.SetValue(target, prop.GetValue(source, null), null);
+                }
+            }
+        }
+
         public static String BuildDeleteXML(List<Guid> deleteRecords)
         {
             StringBuilder sb = new StringBuilder();

@@ -19,7 +19,6 @@ namespace CommonLibrary
         private StatementHistoryList parent;
         #endregion
         #region Private Backing Store
-        private StatementHistory entryData;
         private StatementHistory backupData;
         private bool inTxn;
         #endregion
@@ -32,7 +31,7 @@ namespace CommonLibrary
         {
             if (!inTxn)
             {
-                this.backupData = this.entryData;
+                this.backupData = (StatementHistory)this.MemberwiseClone();
                 this.inTxn = true;
             }
         }
@@ -45,7 +44,7 @@ namespace CommonLibrary
         {
             if (inTxn)
             {
-                this.entryData = this.backupData;
+                ObjectHelperClass.CopyProperties(this.backupData, this);
                 this.inTxn = false;
             }
         }

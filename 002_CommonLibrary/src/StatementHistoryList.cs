@@ -121,13 +121,13 @@ namespace CommonLibrary
         protected override void OnRemoveComplete(int index, Object item)
         {
             StatementHistory detailRecord = (StatementHistory)item;
-            detailRecord.Parent = this;
+            detailRecord.Parent = null;
             OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
         }
 
         /// <summary>
         /// Assigning the same instance again raises nothing. A real replacement moves Parent from
-        /// the old item to the new one and is reported as ItemAdded at that index.
+        /// the old item to the new one and is reported as ItemChanged at that index.
         /// </summary>
         protected override void OnSetComplete(int index, Object oldItem, Object newItem)
         {
@@ -137,7 +137,7 @@ namespace CommonLibrary
                 StatementHistory newDetailRecord = (StatementHistory)newItem;
                 oldDetailRecord.Parent = null;
                 newDetailRecord.Parent = this;
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
 
@@ -177,7 +177,7 @@ namespace CommonLibrary
 
         bool IBindingList.SupportsSearching
         {
-            get { return true; }
+            get { return false; }
         }
 
         bool IBindingList.SupportsSorting
@@ -236,7 +236,7 @@ namespace CommonLibrary
         /// <summary>
         /// Sorts by the named property using ObjectPropertyComparer. Descending order is produced
         /// by sorting ascending and then reversing. InnerList is sorted directly, so no per-item
-        /// ListChanged events are raised.
+        /// ListChanged events are raised, only one Reset after the sort.
         /// </summary>
         void IBindingList.ApplySort(PropertyDescriptor property, ListSortDirection direction)
         {
@@ -248,6 +248,8 @@ namespace CommonLibrary
             {
                 this.InnerList.Reverse();
             }
+            m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            OnListChanged(resetEvent);
         }
 
         int IBindingList.Find(PropertyDescriptor property, object key)

@@ -18,7 +18,6 @@ namespace CommonLibrary
     {
         // DataEntryClassColl object of the calss it belong to
         private TransactionDetailList parent;
-        private TransactionDetails entryData;
         private TransactionDetails backupData;
         private Boolean inTxn;
 
@@ -27,9 +26,7 @@ namespace CommonLibrary
         {
             if (inTxn == false)
             {
-                // Only a reference is saved, so CancelEdit restores the entryData reference, not
-                // the property values.
-                backupData = entryData;
+                backupData = (TransactionDetails)MemberwiseClone();
                 inTxn = true;
             }
         }
@@ -39,7 +36,7 @@ namespace CommonLibrary
 
             if (inTxn == true)
             {
-                entryData = backupData;
+                ObjectHelperClass.CopyProperties(backupData, this);
                 inTxn = false;
             }
         }
@@ -760,9 +757,7 @@ namespace CommonLibrary
                 (int index, object value)
         {
             TransactionDetails TransactionDetails = (TransactionDetails)value;
-            // A removed item keeps this list as its Parent, so its later edits still send
-            // ItemChanged notices here, with position -1.
-            TransactionDetails.Parent = this;
+            TransactionDetails.Parent = null;
             OnListChanged(new ListChangedEventArgs
                 (ListChangedType.ItemDeleted, index));
         }
@@ -778,7 +773,7 @@ namespace CommonLibrary
                 oldTransactionDetails.Parent = null;
                 newTransactionDetails.Parent = this;
                 OnListChanged(new ListChangedEventArgs
-                    (ListChangedType.ItemAdded, index));
+                    (ListChangedType.ItemChanged, index));
             }
         }
 
@@ -813,7 +808,7 @@ namespace CommonLibrary
 
         bool IBindingList.SupportsSearching
         {
-            get { return true; }
+            get { return false; }
         }
 
         bool IBindingList.SupportsSorting
@@ -844,7 +839,6 @@ namespace CommonLibrary
 
         bool IBindingList.IsSorted
         {
-            // ApplySort never sets m_SortDir, so this stays false unless something else sets it.
             get { return this.m_SortDir != SortDir.None; }
         }
 
@@ -887,8 +881,8 @@ namespace CommonLibrary
 
             if (direction == ListSortDirection.Descending)
                 this.InnerList.Reverse();
-
-
+            this.m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            OnListChanged(resetEvent);
         }
 
         int IBindingList.Find(PropertyDescriptor property, object key)

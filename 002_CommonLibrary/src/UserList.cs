@@ -38,7 +38,7 @@ namespace CommonLibrary
         {
             return this.List.Add(value);
         }
-        public void Insert(int index, Account value)
+        public void Insert(int index, UserInfo value)
         {
             this.List.Insert(index, value);
         }
@@ -79,7 +79,7 @@ namespace CommonLibrary
         protected override void OnRemoveComplete(int index, object value)
         {
             UserInfo o = (UserInfo)value;
-            o.Parent = this;
+            o.Parent = null;
             this.OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
         }
         protected override void OnSetComplete(int index, Object oldValue, Object newValue)
@@ -90,7 +90,7 @@ namespace CommonLibrary
                 UserInfo newD = (UserInfo)newValue;
                 oldD.Parent = null;
                 newD.Parent = this;
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
 
@@ -118,7 +118,7 @@ namespace CommonLibrary
         }
         bool IBindingList.SupportsSearching
         {
-            get { return true; }
+            get { return false; }
         }
         bool IBindingList.SupportsSorting
         {
@@ -180,6 +180,8 @@ namespace CommonLibrary
             {
                 this.InnerList.Reverse();
             }
+            this.m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            OnListChanged(resetEvent);
         }
         int IBindingList.Find(PropertyDescriptor property, Object key)
         {
@@ -232,14 +234,13 @@ namespace CommonLibrary
     public class UserInfo: IEditableObject
     {
         private UserList parent;
-        private UserInfo entryData;
         private UserInfo backupData;
         private Boolean inTxn;
         void IEditableObject.BeginEdit()
         {
             if (!inTxn)
             {
-                backupData = entryData;
+                backupData = (UserInfo)MemberwiseClone();
                 inTxn = true;
             }
         }
@@ -247,7 +248,7 @@ namespace CommonLibrary
         {
             if (inTxn)
             {
-                entryData = backupData;
+                ObjectHelperClass.CopyProperties(backupData, this);
                 inTxn = false;
             }
         }
@@ -351,7 +352,7 @@ namespace CommonLibrary
             myXmlTextWriter.WriteEndElement();
 
             myXmlTextWriter.WriteStartElement("Email", null);
-            myXmlTextWriter.WriteString(this.Email.ToString());
+            myXmlTextWriter.WriteString((this.Email != null) ? this.Email : string.Empty);
             myXmlTextWriter.WriteEndElement();
 
             myXmlTextWriter.WriteEndElement();
