@@ -308,6 +308,10 @@ namespace Tests
             Assert.AreEqual(ReturnCodes.SUCCESS, data.SaveAndUpdateUserCategory(categories, user.UserID));
             Assert.AreEqual(EditOption.EDIT, categories[0].MyEditOption);
             Assert.AreEqual("Travel", data.GetUserCategory(user.UserID).Single().Name);
+            MyCategoires refused = new MyCategoires();
+            refused.AddNewCategory("Lost");
+            Assert.AreEqual(ReturnCodes.DatabaseError, data.SaveAndUpdateUserCategory(refused, int.MaxValue));
+            Assert.AreNotEqual(EditOption.EDIT, refused[0].MyEditOption);
 
             MyCategoires descriptions = new MyCategoires();
             descriptions.AddNewCategory("Groceries");

@@ -263,7 +263,7 @@ namespace DataAccess
                 // to the same SaveWebsites call with the serialized site and the UserID; no
                 // separate argument marks a delete. The result is the code of the last site sent,
                 // or NETWORK_FAILURE if no site needed sending.
-                foreach (WebSite site in WebSites)
+                foreach (WebSite site in new List<WebSite>(WebSites))
                 {
                     //Data Iniialize
                     var service = new Service1();
@@ -284,12 +284,13 @@ namespace DataAccess
                         //Update Object
                         if (result == ReturnCodes.SUCCESS)
                         {
-                            // Only added or new sites move to EDIT after success. A DELETE site
-                            // keeps its flag, so it stays in the collection and is sent again by
-                            // every later SaveWebsite call.
+                            // Added or new sites move to EDIT after success; a deleted site leaves
+                            // the collection, so no later SaveWebsite call sends it again.
                             if ((site.EditOption == EditOption.ADD) ||
                                 (site.EditOption == EditOption.NEW))
                                 site.EditOption = EditOption.EDIT;
+                            else
+                                WebSites.Remove(site);
                         }
                     }
                 }
@@ -1370,12 +1371,18 @@ namespace DataAccess
                 {
                     //Now load the data into the object setting the start and ending balances
                     statementHistories.LoadSerialization(xml);
+                    for (int i = statementHistories.Count - 1; i >= 0; i--)
+                        if (statementHistories[i].Date < start || statementHistories[i].Date.Date > end) statementHistories.RemoveAt(i);
 
                     //Start Getting the details in
                     result = service.GetHistoryStatementDetails(ref xml, AccountID,AppConfig.SecureKey);
 
                     if (result == ReturnCodes.SUCCESS)
+                    {
                         StatementHistoryDetails.LoadSerialization(xml);
+                        for (int i = StatementHistoryDetails.Count - 1; i >= 0; i--)
+                            if (StatementHistoryDetails[i].CreateDate < start || StatementHistoryDetails[i].CreateDate.Date > end) StatementHistoryDetails.RemoveAt(i);
+                    }
                 }
             }
 
@@ -1917,15 +1924,15 @@ namespace DataAccess
 
                 //Access to webservice
                 var service = new Service1();
-                // The whole collection is sent in one call whatever each row's flag. Afterwards
-                // every NEW or ADD category becomes EDIT regardless of the outcome, and the method
-                // returns SUCCESS whenever it returns.
+                // The whole collection is sent in one call whatever each row's flag. On SUCCESS
+                // every NEW or ADD category becomes EDIT; the service's code is returned.
                 service.Url = AppConfig.AppConnectionURL;
 
-                //Ignore Results
-                service.SaveAndUpdateUserCategory(xmlOut, userID,AppConfig.SecureKey);
+                //Send
+                result = service.SaveAndUpdateUserCategory(xmlOut, userID,AppConfig.SecureKey);
 
                 //Update the edit options
+                if (result == ReturnCodes.SUCCESS)
                 foreach (MyCategory cat in oCats)
                 {
                     if (cat.MyEditOption == EditOption.NEW || cat.MyEditOption == EditOption.ADD)
@@ -1990,13 +1997,14 @@ namespace DataAccess
                 //Access to webservice
                 var service = new Service1();
                 // Same pattern as SaveAndUpdateUserCategory. The whole collection is sent, NEW and
-                // ADD rows become EDIT afterwards, and SUCCESS is returned.
+                // ADD rows become EDIT on SUCCESS, and the service's code is returned.
                 service.Url = AppConfig.AppConnectionURL;
 
-                //Ignore Results
-                service.SaveAndUpdateUserToDescription(xmlOut, userID,AppConfig.SecureKey);
+                //Send
+                result = service.SaveAndUpdateUserToDescription(xmlOut, userID,AppConfig.SecureKey);
 
                 //Update the edit options
+                if (result == ReturnCodes.SUCCESS)
                 foreach (MyCategory cat in oCats)
                 {
                     if (cat.MyEditOption == EditOption.NEW || cat.MyEditOption == EditOption.ADD)

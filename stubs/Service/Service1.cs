@@ -97,6 +97,19 @@ namespace StubService
             return ReturnCodes.SUCCESS;
         }
 
+        /// <summary>
+        /// Saves a user's categories or descriptions; an unknown user is refused, as the database's
+        /// key on the user would.
+        /// </summary>
+        static ReturnCodes SaveForUser(string kind, int userID, string xml)
+        {
+            lock (Lock)
+            {
+                if (!Users.Any(u => u.UserID == userID)) return ReturnCodes.DatabaseError;
+            }
+            return SaveAll(kind, userID, xml);
+        }
+
         static string Read(string kind, object owner)
         {
             lock (Lock)
@@ -464,13 +477,13 @@ namespace StubService
         public ReturnCodes GetWebSite(ref string xml, int UserID, string key) { xml = Read("website", UserID); return ReturnCodes.SUCCESS; }
 
         [WebMethod]
-        public ReturnCodes SaveAndUpdateUserCategory(string xml, int userID, string key) { return SaveAll("category", userID, xml); }
+        public ReturnCodes SaveAndUpdateUserCategory(string xml, int userID, string key) { return SaveForUser("category", userID, xml); }
 
         [WebMethod]
         public ReturnCodes GetUserCategory(ref string xml, int userID, string key) { xml = Read("category", userID); return ReturnCodes.SUCCESS; }
 
         [WebMethod]
-        public ReturnCodes SaveAndUpdateUserToDescription(string xml, int userID, string key) { return SaveAll("description", userID, xml); }
+        public ReturnCodes SaveAndUpdateUserToDescription(string xml, int userID, string key) { return SaveForUser("description", userID, xml); }
 
         [WebMethod]
         public ReturnCodes GetUserToDescription(ref string xml, int userID, string key) { xml = Read("description", userID); return ReturnCodes.SUCCESS; }
