@@ -1,5 +1,5 @@
-// The rules that grids bound to the lists the jobs load rest on: a replaced row, a sort, a search
-// and a cancelled row edit, for each list of CommonLibrary.
+// The rules that grids bound to the lists the jobs load rest on: a replaced row, a sort, a search,
+// a cancelled row edit and a removed row, for each list of CommonLibrary.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -55,6 +55,12 @@ namespace Tests
             prop.SetValue(row, "edited");
             row.CancelEdit();
             Assert.AreEqual("row2", prop.GetValue(row));
+
+            list.Remove(row);
+            int reported = seen.Count;
+            row.BeginEdit();
+            row.EndEdit();
+            Assert.AreEqual(reported, seen.Count);
         }
 
         [Test]

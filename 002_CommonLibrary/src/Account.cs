@@ -138,7 +138,7 @@ namespace CommonLibrary
             }
         }
         /// <summary>
-        /// Closes the edit and swaps the snapshot for a fresh default Account.
+        /// Closes the edit, swaps the snapshot for a fresh default Account and reports the change.
         /// </summary>
         void IEditableObject.EndEdit()
         {
@@ -146,6 +146,7 @@ namespace CommonLibrary
             {
                 this.backupData = new Account(); 
                 inTxn = false;                       
+                OnDataEntryClassChanged();
             }
         }
         #endregion

@@ -293,13 +293,12 @@ namespace CommonLibrary
         }
 
         SortDir m_SortDir;
+        PropertyDescriptor m_SortProperty;
         PropertyDescriptor IBindingList.SortProperty
         {
             get
             {
-                PropertyDescriptorCollection oProperties = TypeDescriptor.GetProperties(this);
-                PropertyDescriptor prop = oProperties.Find("SortProperty", false);
-                return prop;
+                return m_SortProperty;
             }
         }
         void IBindingList.RemoveSort()
@@ -322,6 +321,7 @@ namespace CommonLibrary
                 InnerList.Reverse();
             }
             m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            m_SortProperty = property;
             OnListChanged(resetEvent);
         }
         int IBindingList.Find(PropertyDescriptor property, object key)

@@ -50,7 +50,8 @@ namespace CommonLibrary
         }
 
         /// <summary>
-        /// Commits by replacing the snapshot with a fresh object and closing the edit.
+        /// Commits by replacing the snapshot with a fresh object, closing the edit and reporting the
+        /// change.
         /// </summary>
         void IEditableObject.EndEdit()
         {
@@ -58,6 +59,7 @@ namespace CommonLibrary
             {
                 this.backupData = new AddressBook();
                 this.inTxn = false;
+                OnDataEntryClassChanged();
             }
         }
 

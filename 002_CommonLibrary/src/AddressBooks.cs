@@ -26,6 +26,7 @@ namespace CommonLibrary
         /// Set by ApplySort, read by IsSorted and SortDirection, and cleared by RemoveSort.
         /// </summary>
         private SortDir m_SortDir;
+        private PropertyDescriptor m_SortProperty;
 
         public AddressBooks ()
         {
@@ -112,11 +113,11 @@ namespace CommonLibrary
                 tempFilterList = tempList.Where(x => x.AlternateEmail.ToLower().Contains(sfiltering.ToLower())).ToList();
             else if (filterOption == AddressBookFilterOption.Note)
                 tempFilterList = tempList.Where(x => x.Note.ToLower().Contains(sfiltering.ToLower())).ToList();
-            // Adding to the new collection reassigns each contact's Parent to that collection.
-            // Later edits then notify the filtered list, not this one.
+            // The contacts go into the new collection's inner list, so each keeps this list as its
+            // Parent and later edits still notify this one.
             foreach(AddressBook f in tempFilterList)
             {
-                datas.Add(f);
+                datas.InnerList.Add(f);
             }                   
             return datas;
 
@@ -323,18 +324,13 @@ namespace CommonLibrary
         }
 
         /// <summary>
-        /// Looks for a property named "SortProperty" on the collection itself. It returns null
-        /// unless such a property exists.
+        /// The property of the last ApplySort, or null before any sort.
         /// </summary>
         PropertyDescriptor IBindingList.SortProperty
         {
             get
             {
-                PropertyDescriptorCollection pdc =
-                    TypeDescriptor.GetProperties (this);
-                PropertyDescriptor prop =
-                    pdc.Find ("SortProperty", false);
-                return prop;
+                return m_SortProperty;
             }
         }
 
@@ -359,6 +355,7 @@ namespace CommonLibrary
                 InnerList.Reverse ();
             }
             m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            m_SortProperty = property;
             OnListChanged (resetEvent);
         }
 

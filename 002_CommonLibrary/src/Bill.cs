@@ -61,6 +61,7 @@ namespace CommonLibrary
                 // current time.
                 this.backupData = new Bill ();
                 inTxn = false;
+                OnDataEntryClassChanged ();
             }
         }
 

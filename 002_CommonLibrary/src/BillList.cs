@@ -19,6 +19,7 @@ namespace CommonLibrary
         private ListChangedEventArgs resetEvent =
             new ListChangedEventArgs (ListChangedType.Reset, -1);
         private SortDir m_SortDir;
+        private PropertyDescriptor m_SortProperty;
         public BillList ()
         {
         }
@@ -240,11 +241,7 @@ namespace CommonLibrary
         {
             get
             {
-                PropertyDescriptorCollection pdc =
-                    TypeDescriptor.GetProperties (this);
-                PropertyDescriptor prop =
-                    pdc.Find ("SortProperty", false);
-                return prop;
+                return m_SortProperty;
             }
         }
 
@@ -268,6 +265,7 @@ namespace CommonLibrary
                 InnerList.Reverse ();
             }
             m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            m_SortProperty = property;
             OnListChanged (resetEvent);
         }
 

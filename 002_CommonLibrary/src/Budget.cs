@@ -45,6 +45,7 @@ namespace CommonLibrary
             {
                 backupData = new Budget();
                 inTxn = false;
+                OnDataEntryClassChanged();
             }
         }
 
@@ -192,6 +193,7 @@ namespace CommonLibrary
     {
         private ListChangedEventHandler onListChanged;
         private SortDir m_SortDir;
+        private PropertyDescriptor m_SortProperty;
         private ListChangedEventArgs resetEvent = new ListChangedEventArgs(ListChangedType.Reset, -1);
 
         public BudgetList()
@@ -395,10 +397,7 @@ namespace CommonLibrary
         {
             get
             {
-                PropertyDescriptorCollection properties
-                    = TypeDescriptor.GetProperties(this);
-                PropertyDescriptor sp = properties.Find("SortProperty", false);
-                return sp;
+                return this.m_SortProperty;
             }
         }
         void IBindingList.RemoveSort()
@@ -415,6 +414,7 @@ namespace CommonLibrary
                 this.InnerList.Reverse();
             }
             this.m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            this.m_SortProperty = property;
             OnListChanged(resetEvent);
         }
         int IBindingList.Find(PropertyDescriptor property, Object key)

@@ -50,7 +50,8 @@ namespace CommonLibrary
         }
 
         /// <summary>
-        /// Commits by discarding the snapshot. Without an open edit this does nothing.
+        /// Commits by discarding the snapshot and reports the change. Without an open edit this does
+        /// nothing.
         /// </summary>
         void IEditableObject.EndEdit()
         {
@@ -58,6 +59,7 @@ namespace CommonLibrary
             {
                 this.backupData = new StatementHistory();
                 this.inTxn = false;
+                OnDataEntryClassChanged();
             }
         }
 

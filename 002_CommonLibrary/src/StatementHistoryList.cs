@@ -202,6 +202,7 @@ namespace CommonLibrary
         private enum SortDir { None, Ascending, Descending };
 
         private SortDir m_SortDir = SortDir.None;
+        private PropertyDescriptor m_SortProperty;
 
         bool IBindingList.IsSorted
         {
@@ -222,9 +223,7 @@ namespace CommonLibrary
         {
             get
             {
-                PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(this);
-                PropertyDescriptor prop = properties.Find("SortProperty", false);
-                return prop;
+                return m_SortProperty;
             }
         }
 
@@ -249,6 +248,7 @@ namespace CommonLibrary
                 this.InnerList.Reverse();
             }
             m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            m_SortProperty = property;
             OnListChanged(resetEvent);
         }
 

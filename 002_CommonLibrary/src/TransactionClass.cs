@@ -47,6 +47,7 @@ namespace CommonLibrary
             {
                 backupData = new TransactionDetails();
                 inTxn = false;
+                OnDataEntryClassChanged();
             }
         }
 
@@ -331,6 +332,7 @@ namespace CommonLibrary
     {
         private ListChangedEventHandler onListChanged;
         private SortDir m_SortDir;
+        private PropertyDescriptor m_SortProperty;
         private ListChangedEventArgs resetEvent =
         new ListChangedEventArgs(ListChangedType.Reset, -1);
 
@@ -856,14 +858,7 @@ namespace CommonLibrary
         {
             get
             {
-                // Looks up a property named "SortProperty" on the list itself, not the property
-                // last sorted on.
-                PropertyDescriptorCollection coll = TypeDescriptor.GetProperties(this);
-
-                // Get the PropertyDescriptor  
-                PropertyDescriptor property = coll.Find("SortProperty", false);
-
-                return property;
+                return this.m_SortProperty;
             }
         }
 
@@ -882,6 +877,7 @@ namespace CommonLibrary
             if (direction == ListSortDirection.Descending)
                 this.InnerList.Reverse();
             this.m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            this.m_SortProperty = property;
             OnListChanged(resetEvent);
         }
 

@@ -23,6 +23,7 @@ namespace CommonLibrary
     {
         private ListChangedEventHandler onListChanged;
         private SortDir m_SortDir;
+        private PropertyDescriptor m_SortProperty;
         private ListChangedEventArgs resetEvent = new ListChangedEventArgs(ListChangedType.Reset, -1);
 
         public UserList()
@@ -161,10 +162,7 @@ namespace CommonLibrary
         {
             get
             {
-                PropertyDescriptorCollection properties
-                    = TypeDescriptor.GetProperties(this);
-                PropertyDescriptor sp = properties.Find("SortProperty", false);
-                return sp;
+                return this.m_SortProperty;
             }
         }
         void IBindingList.RemoveSort()
@@ -181,6 +179,7 @@ namespace CommonLibrary
                 this.InnerList.Reverse();
             }
             this.m_SortDir = direction == ListSortDirection.Descending ? SortDir.Descending : SortDir.Ascending;
+            this.m_SortProperty = property;
             OnListChanged(resetEvent);
         }
         int IBindingList.Find(PropertyDescriptor property, Object key)
@@ -258,6 +257,7 @@ namespace CommonLibrary
             {
                 backupData = new UserInfo();
                 inTxn = false;
+                OnDataEntryClassChanged();
             }
         }
 
