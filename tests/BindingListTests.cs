@@ -29,7 +29,7 @@ namespace Tests
         }
 
         [TestCaseSource("Lists")]
-        public void ReplaceSortSearchAndCancelEdit_AreReportedAndKept(IBindingList list, Func<object> newRow, string property)
+        public void ReplaceSortSearchCancelEditAndRemove_AreReportedAndKept(IBindingList list, Func<object> newRow, string property)
         {
             PropertyDescriptor prop = TypeDescriptor.GetProperties(newRow())[property];
             object[] rows = { newRow(), newRow(), newRow() };

@@ -17,8 +17,8 @@ namespace CommonLibrary
         private ListChangedEventHandler onListChanged;
 
         /// <summary>
-        /// A single shared Reset argument is reused on every Clear and sort, because it carries no per-call
-        /// data.
+        /// A single shared Reset argument is reused on every Clear and sort, because it carries no
+        /// per-call data.
         /// </summary>
         private ListChangedEventArgs resetEvent =
             new ListChangedEventArgs (ListChangedType.Reset, -1);
