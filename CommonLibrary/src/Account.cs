@@ -202,7 +202,7 @@ namespace CommonLibrary
         /// </summary>
         public void GetSerialization(XmlWriter oWriter)
         {
-            IFormatProvider enUSCulture = CultureInfo.InvariantCulture;
+            IFormatProvider invariantCulture = CultureInfo.InvariantCulture;
             
             oWriter.WriteStartElement("AccountInformation");
             
@@ -220,7 +220,7 @@ namespace CommonLibrary
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("BeginningBalance");
-            oWriter.WriteString(BeginningBalance.ToString(enUSCulture));
+            oWriter.WriteString(BeginningBalance.ToString(invariantCulture));
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("AccountType");
@@ -237,11 +237,11 @@ namespace CommonLibrary
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("CreditLine");
-            oWriter.WriteString(CreditLine.ToString(enUSCulture));
+            oWriter.WriteString(CreditLine.ToString(invariantCulture));
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("CashLine");
-            oWriter.WriteString(CashAccessLine.ToString(enUSCulture));
+            oWriter.WriteString(CashAccessLine.ToString(invariantCulture));
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("BudgetAlert");
@@ -250,7 +250,7 @@ namespace CommonLibrary
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("BudgetAlertAmount");
-            oWriter.WriteString(BudgetExtraData.AlertAmount.ToString(enUSCulture));
+            oWriter.WriteString(BudgetExtraData.AlertAmount.ToString(invariantCulture));
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("Mode");
@@ -280,7 +280,7 @@ namespace CommonLibrary
         /// </summary>
         private void LoadSerialization(XmlNode node)
         {
-            IFormatProvider enUSCulture = CultureInfo.InvariantCulture;
+            IFormatProvider invariantCulture = CultureInfo.InvariantCulture;
 
             XmlNode oNode = node.SelectSingleNode("AccountID");
             if (oNode != null)
@@ -303,7 +303,7 @@ namespace CommonLibrary
             oNode = node.SelectSingleNode("BeginningBalance");
             if (oNode != null)
             {
-                BeginningBalance = decimal.Parse(oNode.InnerText, enUSCulture);
+                BeginningBalance = decimal.Parse(oNode.InnerText, invariantCulture);
             }
 
             oNode = node.SelectSingleNode("AccountType");
@@ -328,12 +328,12 @@ namespace CommonLibrary
             oNode = node.SelectSingleNode("CreditLine");
             if (oNode != null)
             {
-                CreditLine = decimal.Parse(oNode.InnerText, enUSCulture);
+                CreditLine = decimal.Parse(oNode.InnerText, invariantCulture);
             }
             oNode = node.SelectSingleNode("CashLine");
             if (oNode != null)
             {
-                CashAccessLine = decimal.Parse(oNode.InnerText, enUSCulture);
+                CashAccessLine = decimal.Parse(oNode.InnerText, invariantCulture);
             }
             
             oNode = node.SelectSingleNode("BudgetAlert");
@@ -345,7 +345,7 @@ namespace CommonLibrary
             oNode = node.SelectSingleNode("BudgetAlertAmount");
             if (oNode != null)
             {
-                this.BudgetExtraData.AlertAmount = decimal.Parse(oNode.InnerText, enUSCulture);
+                this.BudgetExtraData.AlertAmount = decimal.Parse(oNode.InnerText, invariantCulture);
             }
             oNode = node.SelectSingleNode("Mode");
             if (oNode != null)

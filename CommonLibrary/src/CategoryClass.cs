@@ -134,24 +134,24 @@ namespace CommonLibrary
         /// </summary>
         public bool AddNewCategory(string name)
         {
-            bool New = true;
+            bool isNew = true;
 
             foreach (MyCategory cat in this)
             {
                 // Throws NullReferenceException if any stored category has a null Name.
                 if (cat.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && cat.MyEditOption!=EditOption.Delete)
                 {
-                    New = false;
+                    isNew = false;
                 }
             }
 
-            if (New)
+            if (isNew)
             {
                 MyCategory mcat = new MyCategory(name);
                 this.Add(mcat);
             }
 
-            return New;
+            return isNew;
 
         }
 

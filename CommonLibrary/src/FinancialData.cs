@@ -29,13 +29,13 @@ namespace CommonLibrary
 
         public string GetSerialization()
         {
-            IFormatProvider enUSCulture = CultureInfo.InvariantCulture;
+            IFormatProvider invariantCulture = CultureInfo.InvariantCulture;
             StringBuilder sb = new StringBuilder();
             XmlWriter oWriter = XmlWriter.Create(sb, ObjectHelperClass.GetXMLSetting());
             oWriter.WriteStartElement("FinancialData");
-            oWriter.WriteElementString("Amount", Amount.ToString(enUSCulture));
-            oWriter.WriteElementString("InterestRate", InterestRate.ToString(enUSCulture));
-            oWriter.WriteElementString("Term", Term.ToString(enUSCulture));
+            oWriter.WriteElementString("Amount", Amount.ToString(invariantCulture));
+            oWriter.WriteElementString("InterestRate", InterestRate.ToString(invariantCulture));
+            oWriter.WriteElementString("Term", Term.ToString(invariantCulture));
             oWriter.WriteElementString("EditOption", Convert.ToInt32(EditOption).ToString());
             oWriter.WriteEndElement();
             oWriter.Flush();
@@ -48,18 +48,18 @@ namespace CommonLibrary
         /// </summary>
         public void LoadSerialization(string sXML)
         {
-            IFormatProvider enUSCulture = CultureInfo.InvariantCulture;
+            IFormatProvider invariantCulture = CultureInfo.InvariantCulture;
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
             xmlDoc.LoadXml(sXML);
             XmlNode node = xmlDoc.DocumentElement;
 
             XmlNode oNode = node.SelectSingleNode("Amount");
-            if (oNode != null) Amount = decimal.Parse(oNode.InnerText, enUSCulture);
+            if (oNode != null) Amount = decimal.Parse(oNode.InnerText, invariantCulture);
             oNode = node.SelectSingleNode("InterestRate");
-            if (oNode != null) InterestRate = decimal.Parse(oNode.InnerText, enUSCulture);
+            if (oNode != null) InterestRate = decimal.Parse(oNode.InnerText, invariantCulture);
             oNode = node.SelectSingleNode("Term");
-            if (oNode != null) Term = int.Parse(oNode.InnerText, enUSCulture);
+            if (oNode != null) Term = int.Parse(oNode.InnerText, invariantCulture);
             oNode = node.SelectSingleNode("EditOption");
             if (oNode != null) EditOption = (EditOption)Enum.Parse(typeof(EditOption), oNode.InnerText);
         }

@@ -127,10 +127,10 @@ namespace CommonLibrary
             System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("en-US", true);
             // Parsing with en-US makes month-first order independent of the machine culture; a
             // malformed string throws FormatException.
-            DateTime dt_UTC = DateTime.Parse(sdateTime, culture, DateTimeStyles.AssumeLocal);
+            DateTime parsed = DateTime.Parse(sdateTime, culture, DateTimeStyles.AssumeLocal);
 
             // Rebuilding the value drops milliseconds and leaves Kind as Unspecified.
-            return new System.DateTime(dt_UTC.Year, dt_UTC.Month, dt_UTC.Day, dt_UTC.Hour, dt_UTC.Minute, dt_UTC.Second);
+            return new System.DateTime(parsed.Year, parsed.Month, parsed.Day, parsed.Hour, parsed.Minute, parsed.Second);
 
         }
 
@@ -139,10 +139,10 @@ namespace CommonLibrary
             //mm/dd/yyyy
 
             System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("en-US", true);
-            DateTime dt_UTC = DateTime.Parse(sdateTime, culture, DateTimeStyles.AssumeLocal);
+            DateTime parsed = DateTime.Parse(sdateTime, culture, DateTimeStyles.AssumeLocal);
 
             // Only the date is kept; any time text in the input is parsed and then discarded.
-            return new System.DateTime(dt_UTC.Year, dt_UTC.Month, dt_UTC.Day);
+            return new System.DateTime(parsed.Year, parsed.Month, parsed.Day);
 
         }
     }

@@ -68,7 +68,7 @@ namespace CommonLibrary
         /// </summary>
         private void LoadSerialization(XmlNode node)
         {
-            IFormatProvider enUSCulture = CultureInfo.InvariantCulture;
+            IFormatProvider invariantCulture = CultureInfo.InvariantCulture;
             
             XmlNode oNode = node.SelectSingleNode("ID");
             if (oNode != null)
@@ -79,7 +79,7 @@ namespace CommonLibrary
             oNode = node.SelectSingleNode("InterestEarned");
             if (oNode != null)
             {
-                InterestEarned = decimal.Parse(oNode.InnerText, enUSCulture);
+                InterestEarned = decimal.Parse(oNode.InnerText, invariantCulture);
             }
 
             oNode = node.SelectSingleNode("CreatedDate");
@@ -91,19 +91,19 @@ namespace CommonLibrary
             oNode = node.SelectSingleNode("Deposit");
             if (oNode != null)
             {
-                Deposit = decimal.Parse(oNode.InnerText, enUSCulture);
+                Deposit = decimal.Parse(oNode.InnerText, invariantCulture);
             }
 
             oNode = node.SelectSingleNode("Withdrawal");
             if (oNode != null)
             {
-                Withdrawal = decimal.Parse(oNode.InnerText, enUSCulture);
+                Withdrawal = decimal.Parse(oNode.InnerText, invariantCulture);
             }
 
             oNode = node.SelectSingleNode("Tax");
             if (oNode != null)
             {
-                Tax = decimal.Parse(oNode.InnerText, enUSCulture);
+                Tax = decimal.Parse(oNode.InnerText, invariantCulture);
             }
 
             oNode = node.SelectSingleNode("EditOption");
@@ -125,7 +125,7 @@ namespace CommonLibrary
         }
         public void GetSerialization(XmlWriter oWriter)
         {
-            IFormatProvider enUSCulture = CultureInfo.InvariantCulture;
+            IFormatProvider invariantCulture = CultureInfo.InvariantCulture;
             
             oWriter.WriteStartElement("TaxDetails");
 
@@ -135,7 +135,7 @@ namespace CommonLibrary
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("InterestEarned");
-            oWriter.WriteString(InterestEarned.ToString(enUSCulture));
+            oWriter.WriteString(InterestEarned.ToString(invariantCulture));
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("CreatedDate");
@@ -143,15 +143,15 @@ namespace CommonLibrary
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("Deposit");
-            oWriter.WriteString(Deposit.ToString(enUSCulture));
+            oWriter.WriteString(Deposit.ToString(invariantCulture));
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("Withdrawal");
-            oWriter.WriteString(Withdrawal.ToString(enUSCulture));
+            oWriter.WriteString(Withdrawal.ToString(invariantCulture));
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("Tax");
-            oWriter.WriteString(Tax.ToString(enUSCulture));
+            oWriter.WriteString(Tax.ToString(invariantCulture));
             oWriter.WriteEndElement();
 
             oWriter.WriteStartElement("EditOption");

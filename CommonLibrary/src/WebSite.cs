@@ -39,8 +39,6 @@ namespace CommonLibrary
         /// </summary>
         private void LoadSerialization(XmlNode node)
         {
-            IFormatProvider enUSCulture = CultureInfo.InvariantCulture;
-            
             XmlNode oNode = node.SelectSingleNode("WebsiteID");
             if (oNode != null)
             {

@@ -1026,30 +1026,30 @@ namespace DataAccess
             if (!String.IsNullOrEmpty(AppConfig.AppConnectionURL))
             {
                 //Init
-                var xml = string.Empty;
-                // A single service call returns two strings through the ref arguments. xml fills
-                // the monthly income list and xml2 the monthly expense list.
-                var xml2 = string.Empty;
+                var incomeXml = string.Empty;
+                // A single service call returns two strings through the ref arguments: the monthly
+                // income list and the monthly expense list.
+                var expenseXml = string.Empty;
                 //Connect to webservice
                 var service = new Service1();
                 service.Url = AppConfig.AppConnectionURL;
 
                 //Get serialized
-                status = service.GetFinancialAdditionalInformation(ref xml, ref xml2, AccountID, AppConfig.SecureKey);
+                status = service.GetFinancialAdditionalInformation(ref incomeXml, ref expenseXml, AccountID, AppConfig.SecureKey);
 
                 //Check in 
                 if (status == ReturnCodes.SUCCESS)
                 {
                     // Each string is checked separately. An empty reply leaves that list
                     // untouched, while the other can still load.
-                    if (!string.IsNullOrEmpty(xml))
+                    if (!string.IsNullOrEmpty(incomeXml))
                     {
-                        financialData.MonthlyIncomeList.LoadSerialization(xml);
+                        financialData.MonthlyIncomeList.LoadSerialization(incomeXml);
                     }
 
-                    if (!string.IsNullOrEmpty(xml2))
+                    if (!string.IsNullOrEmpty(expenseXml))
                     {
-                        financialData.MonthlyExpenseList.LoadSerialization(xml2);
+                        financialData.MonthlyExpenseList.LoadSerialization(expenseXml);
                     }
                 }
             }
@@ -2242,11 +2242,11 @@ namespace DataAccess
                 //Check in 
                 if (status == ReturnCodes.SUCCESS)
                 {
-                    var OutPram = new GetTemplateOutput();
-                    OutPram.LoadSerialization(xmlOutParam);
+                    var OutParam = new GetTemplateOutput();
+                    OutParam.LoadSerialization(xmlOutParam);
                     // The result is the Tempates list parsed from the reply, or a new empty
                     // TempateList on failure.
-                    result = OutPram.Tempates;
+                    result = OutParam.Tempates;
                 }
             }
 
