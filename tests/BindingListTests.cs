@@ -1,5 +1,5 @@
-// The rules that grids bound to the lists the jobs load rest on: a replaced row, a sort, a search,
-// a cancelled row edit and a removed row, for each list of CommonLibrary.
+// The rules that grids bound to the lists RemoteDataAccess loads rest on: a replaced row, a sort,
+// a search, a cancelled row edit and a removed row, for each list of CommonLibrary.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,5 @@
-// The rules the jobs rest on: starting values, the service's codes, what a save writes back.
+// The rules the operations of RemoteDataAccess rest on: starting values, the service's codes,
+// what a save writes back.
 using System;
 using System.Linq;
 using CommonLibrary;
@@ -37,8 +38,8 @@ namespace Tests
         [Test]
         public void ServiceCodes_ArePassedOnAndFailuresLoadNothing()
         {
-            RemoteDataAccess data = JobTests.Data();
-            UserInfo user = JobTests.NewUser(data);
+            RemoteDataAccess data = RemoteDataAccessTests.Data();
+            UserInfo user = RemoteDataAccessTests.NewUser(data);
             UserInfo again = new UserInfo(0, UserType.User, "Ann", "Lee", user.Email);
             Assert.AreEqual(ReturnCodes.DatabaseError, data.CreateAccount(again.GetSerialization()));
 
@@ -56,7 +57,7 @@ namespace Tests
         [Test]
         public void SaveAccountsData_UnchangedAndEditedAccountsMakeNoCall()
         {
-            RemoteDataAccess data = JobTests.Data();
+            RemoteDataAccess data = RemoteDataAccessTests.Data();
             Account acct = new Account(Guid.NewGuid(), "Same", DateTime.Now, 0, AccountTypes.BANKING, EditOption.UN_CHANGE);
             Assert.AreEqual(ReturnCodes.NETWORK_OPERATION_FAILED, data.SaveAccountsData(acct, 1));
             acct.EditOption = EditOption.EDIT;
@@ -66,7 +67,7 @@ namespace Tests
         [Test]
         public void NothingToSend_SaveBudgetsSucceedsWhereContactsAndHistoryFail()
         {
-            RemoteDataAccess data = JobTests.Data();
+            RemoteDataAccess data = RemoteDataAccessTests.Data();
             Account acct = new Account(Guid.NewGuid(), "Empty", DateTime.Now, 0, AccountTypes.BUDGETING, EditOption.EDIT);
             Assert.AreEqual(ReturnCodes.SUCCESS, data.SaveBudgets(acct));
             Assert.AreEqual(ReturnCodes.NETWORK_FAILURE, data.SaveAddressBookContacts(acct));
@@ -77,9 +78,9 @@ namespace Tests
         [Test]
         public void SaveTransactionDetials_SendsOnlyNewRowsAndClearsTheDeletions()
         {
-            RemoteDataAccess data = JobTests.Data();
-            UserInfo user = JobTests.NewUser(data);
-            Account acct = JobTests.NewAccount(data, AccountTypes.BANKING, user);
+            RemoteDataAccess data = RemoteDataAccessTests.Data();
+            UserInfo user = RemoteDataAccessTests.NewUser(data);
+            Account acct = RemoteDataAccessTests.NewAccount(data, AccountTypes.BANKING, user);
             TransactionDetails kept = new TransactionDetails(Guid.NewGuid(), DateTime.Today, "Food", "Kept", 0, -1m, EditOption.New);
             TransactionDetails dropped = new TransactionDetails(Guid.NewGuid(), DateTime.Today, "Food", "Dropped", 0, -2m, EditOption.New);
             acct.AllRecordList.Add(kept);
@@ -92,7 +93,7 @@ namespace Tests
             Assert.AreEqual(ReturnCodes.SUCCESS, data.SaveTransactionDetials(acct));
             Assert.IsEmpty(acct.DeleteRecordIDs);
 
-            Account stored = JobTests.Reload(data, AccountTypes.BANKING, user);
+            Account stored = RemoteDataAccessTests.Reload(data, AccountTypes.BANKING, user);
             Assert.AreEqual("Kept", stored.AllRecordList.Cast<TransactionDetails>().Single().Description);
             Assert.AreSame(user, stored.Users);
         }
@@ -100,8 +101,8 @@ namespace Tests
         [Test]
         public void SaveWebsite_DeletedSiteKeepsItsFlagAndIsRemoved()
         {
-            RemoteDataAccess data = JobTests.Data();
-            UserInfo user = JobTests.NewUser(data);
+            RemoteDataAccess data = RemoteDataAccessTests.Data();
+            UserInfo user = RemoteDataAccessTests.NewUser(data);
             WebSites sites = new WebSites();
             WebSite site = new WebSite();
             site.EditOption = EditOption.NEW;
@@ -117,9 +118,9 @@ namespace Tests
         [Test]
         public void SaveBudgetToAccount_ReplacesTheWholeSetOfLinks()
         {
-            RemoteDataAccess data = JobTests.Data();
-            UserInfo user = JobTests.NewUser(data);
-            Account acct = JobTests.NewAccount(data, AccountTypes.BUDGETING, user);
+            RemoteDataAccess data = RemoteDataAccessTests.Data();
+            UserInfo user = RemoteDataAccessTests.NewUser(data);
+            Account acct = RemoteDataAccessTests.NewAccount(data, AccountTypes.BUDGETING, user);
             Guid first = Guid.NewGuid(), second = Guid.NewGuid();
             acct.BudgetsToAccount.Add(first);
             acct.BudgetsToAccount.Add(second);
@@ -127,16 +128,16 @@ namespace Tests
             acct.BudgetsToAccount.Remove(first);
             Assert.AreEqual(ReturnCodes.SUCCESS, data.SaveBudgetToAccount(acct));
 
-            Account stored = JobTests.Reload(data, AccountTypes.BUDGETING, user);
+            Account stored = RemoteDataAccessTests.Reload(data, AccountTypes.BUDGETING, user);
             CollectionAssert.AreEquivalent(new[] { second }, stored.BudgetsToAccount);
         }
 
         [Test]
         public void GetAccountData_GuestGetsNothing()
         {
-            RemoteDataAccess data = JobTests.Data();
-            UserInfo user = JobTests.NewUser(data);
-            JobTests.NewAccount(data, AccountTypes.BANKING, user);
+            RemoteDataAccess data = RemoteDataAccessTests.Data();
+            UserInfo user = RemoteDataAccessTests.NewUser(data);
+            RemoteDataAccessTests.NewAccount(data, AccountTypes.BANKING, user);
             UserInfo guest = new UserInfo(user.UserID, UserType.GUEST, user.FirstName, user.LastName, user.Email);
             Assert.AreEqual(0, data.GetAccountData(AccountTypes.BANKING, guest, AccountMode.Active, DateTime.Today.Year).Count);
         }
@@ -144,8 +145,8 @@ namespace Tests
         [Test]
         public void LicenceChecks_AreRefused()
         {
-            RemoteDataAccess data = JobTests.Data();
-            UserInfo user = JobTests.NewUser(data);
+            RemoteDataAccess data = RemoteDataAccessTests.Data();
+            UserInfo user = RemoteDataAccessTests.NewUser(data);
             string code = "LICENCE-" + Guid.NewGuid().ToString("N");
             data.AddActivationCodes(1, 1, 1, code, false);
             Assert.IsFalse(data.ActivateSoftware(1, 1, 1, code, user.UserID, true));

@@ -1,4 +1,5 @@
-// One short test a job of RemoteDataAccess, against the stand-in service named in App.config.
+// One short test per operation of RemoteDataAccess, against the stand-in service named in
+// App.config.
 using System;
 using System.Linq;
 using System.Net.NetworkInformation;
@@ -11,7 +12,7 @@ using UpdateMe;
 namespace Tests
 {
     [TestFixture]
-    public class JobTests
+    public class RemoteDataAccessTests
     {
         internal static RemoteDataAccess Data()
         {
