@@ -149,7 +149,7 @@ namespace DataAccess
                 // building a proxy or contacting the service. Callers therefore get that code, not
                 // SUCCESS, when there was nothing to save.
                 if (Acct.EditOption == EditOption.UN_CHANGE)
-                    return result = ReturnCodes.NETWORK_OPERATION_FAILED;
+                    return ReturnCodes.NETWORK_OPERATION_FAILED;
 
                 //Data Iniialize
                 var service = new Service1();
@@ -848,9 +848,6 @@ namespace DataAccess
                 return result;
             }
 
-            //Initilize
-            int sqltype = (int)type;
-            int sqlmode = (int)mode;
             //Init
             var status = ReturnCodes.NETWORK_FAILURE;
 
@@ -867,7 +864,7 @@ namespace DataAccess
                 service.Url = AppConfig.AppConnectionURL;
 
                 //Get serialized
-                status = service.GetAccountData(ref xml, user.UserID, sqlmode, sqltype,AppConfig.SecureKey);
+                status = service.GetAccountData(ref xml, user.UserID, (int)mode, (int)type,AppConfig.SecureKey);
                
 
                 //Check in 
